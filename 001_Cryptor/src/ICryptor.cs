@@ -1,0 +1,10 @@
+using System.Security.Cryptography;
+
+namespace Cryptor
+{
+    internal interface ICryptor
+    {
+        ICryptoTransform Decryptor { get; }
+        ICryptoTransform Encryptor { get; }
+    }
+}
