@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Zenmetix.Libs.ZenmetixNLogger;
+using Lsi.Libs.LsiNLogger;
 
 namespace MelmeRo
 {
@@ -31,7 +31,7 @@ namespace MelmeRo
             // different version builds a different mutex name and is not blocked.
             if (!mutex.WaitOne(10, true))
             {
-                ZenmetixLogger.Trace("Application already run on this computer!");
+                LsiLogger.Trace("Application already run on this computer!");
                 ShowMessage("Application already run on this computer!");
                 return;
             }
@@ -44,7 +44,7 @@ namespace MelmeRo
             }
             catch (Exception ex)
             {
-                ZenmetixLogger.ErrorException("Main Exception ", ex);
+                LsiLogger.ErrorException("Main Exception ", ex);
                 ShowMessage();
             }
 
@@ -60,13 +60,13 @@ namespace MelmeRo
 
         static void ThreadExceptionHandler(object sender, ThreadExceptionEventArgs e)
         {
-            ZenmetixLogger.ErrorException("Thread exception ", e.Exception);
+            LsiLogger.ErrorException("Thread exception ", e.Exception);
             ShowMessage();
         }
 
         static void UnhandledExceptionHandler(object sender, UnhandledExceptionEventArgs e)
         {
-            ZenmetixLogger.ErrorException("Unhandled exception ", (Exception)e.ExceptionObject);
+            LsiLogger.ErrorException("Unhandled exception ", (Exception)e.ExceptionObject);
             ShowMessage();
         }
 

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using MelmeRo.Data;

@@ -33,7 +33,7 @@ namespace MelmeRo.Utils
         /// </summary>
         /// <param name="from">Text data</param>
         /// <returns>String prepared for saving</returns>
-        internal static string CleanupString(string from)
+        internal static string CleanupString(this string from)
         {
             if (string.IsNullOrEmpty(from))
             {
