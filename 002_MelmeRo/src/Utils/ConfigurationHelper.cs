@@ -109,8 +109,16 @@ namespace MelmeRo.Utils
             {
                 if (cryptoStream != null)
                 {
-                    cryptoStream.Close();
-                    cryptoStream.Dispose();
+                    // Closing a stream whose content could not be decrypted throws again: the file
+                    // is no configuration, and null is returned.
+                    try
+                    {
+                        cryptoStream.Close();
+                        cryptoStream.Dispose();
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
                 if (stream != null)
                 {
