@@ -8,7 +8,8 @@ that DeviceHelper sends, keeping what they set. Each command and answer goes to 
 Start (from the directory MelmeRo runs in):
     python3 pager_programmer.py TableGenie|BeachButler|Pronto [--com 3] [--version 1.4.1]
         [--refuse CMD]... [--silent] [--state FILE]
-  --refuse CMD   answer >1 to that command word (e.g. REPRESS, MANAGER; PROGPGR gives "cc 100000")
+  --refuse CMD   answer >1 to that command word (e.g. REPRESS, MANAGER, CONFIG; BYTES for the
+                 Pronto beep bytes; PROGPGR then answers "cc 100000", which ProgramPager rejects)
   --silent       answer nothing at all (a device that does not respond)
   --state FILE   write the device's state as JSON to FILE after every command
 It prints "ready COM3 -> /dev/pts/N" once the link exists, runs until SIGTERM/SIGINT and then
@@ -17,11 +18,14 @@ removes the link. Mono needs ptyfix.so to open a pty as a serial port:
     LD_PRELOAD=/tmp/ptyfix.so mono MelmeRo.exe
 Protocol: lines ending "\\n" in; answer lines end "\\r\\n", the last one a status ">0" (accepted)
 or ">1" (refused). Pronto beep settings come as 5 raw bytes A7 3C t v 00 / A7 3B b v 00.
-Messages are kept as sent, except that blanks before the "\\f<mode>" part (or at the end) are
-dropped, so "Hello 7 \\fV1" reads back as "Hello 7\\fV1" and DeviceHelper's read-back of
-"Hello" with table number 7 succeeds. Unread answers are dropped when the port is closed.
+CONFIG answers, one "Key:value" line each: <TABLE|BUTLER|EYEBALL>:<name>, then CAPCODE<i>:<n>
+and MESSAGE<i>:<text> for each button (3, 2 or 6), MANAGER:<n>, Version:<x.y.z>, then extra lines
+the program skips (BEEPER, CANCELEN, REPAGE, CANACKEN, LOWBATTEN, LOWBATT, REPRESS; Pronto also
+PRONTOBEEP, BEEPONCANCEL), then ">0". PROGPGR answers three lines, the last ">0".
+Messages come back as they were sent. (ptyfix.so also drops answers left unread when the
+program closed the port, as a real serial port does.)
 """
-import argparse, json, os, pty, select, signal, sys, termios, time, tty
+import argparse, json, os, pty, select, signal, sys, time, tty
 
 MODELS = {"tablegenie": ("TABLE", 3), "beachbutler": ("BUTLER", 2), "pronto": ("EYEBALL", 6)}
 DETECT = ("TABLE", "BUTLER", "EYEBALL")
@@ -83,8 +87,7 @@ class Device:
             capcode, _, message = rest.partition(",")
             if not 1 <= n <= self.buttons:
                 return [">1"]
-            text, ff, mode = message.partition("\f")
-            s["buttons"][n - 1] = {"capcode": int(capcode), "message": text.rstrip(" ") + ff + mode}
+            s["buttons"][n - 1] = {"capcode": int(capcode), "message": message}
             return [">0"]
         args = rest.split(",")
         if word == "MANAGER":
@@ -124,13 +127,6 @@ class Device:
         return ["BEEP %02X %d" % (kind, value), ">0"]
 
 
-def drop_unread(slave_path):
-    """The program closed the port: drop what it left unread, as a closed serial port does."""
-    fd = os.open(slave_path, os.O_RDWR | os.O_NOCTTY | os.O_NONBLOCK)
-    termios.tcflush(fd, termios.TCIFLUSH)
-    os.close(fd)
-
-
 def main():
     ap = argparse.ArgumentParser(description="Stand-in pager programmer (not the real device)")
     ap.add_argument("model", type=str.lower, choices=list(MODELS))
@@ -152,7 +148,8 @@ def main():
     if os.path.islink(link):
         os.unlink(link)
     os.symlink(slave_path, link)
-    signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
+    for sig in (signal.SIGTERM, signal.SIGINT):
+        signal.signal(sig, lambda *_: sys.exit(0))
     log("ready COM%d -> %s (%s)" % (opts.com, slave_path, opts.model))
 
     def answer(shown, lines):
@@ -168,24 +165,15 @@ def main():
             with open(opts.state, "w") as f:
                 json.dump(device.state, f, indent=1)
 
-    buf, flushed = b"", True
+    buf = b""
     poller = select.poll()
     poller.register(master, select.POLLIN)
     try:
         while True:
             events = dict(poller.poll(200)).get(master, 0)
             if events & select.POLLHUP:          # nobody has the port open
-                if not flushed:
-                    try:                         # commands sent just before the close
-                        while os.read(master, 4096):
-                            pass
-                    except OSError:
-                        pass
-                    drop_unread(slave_path)
-                    buf, flushed = b"", True
                 time.sleep(0.02)
                 continue
-            flushed = False
             if not events & select.POLLIN:
                 continue
             try:

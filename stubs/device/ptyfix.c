@@ -1,12 +1,16 @@
 /*
  * ptyfix.c - LD_PRELOAD helper for the stand-in pager programmer (NOT the real device).
  *
- * Mono 6.8 (Debian) sets DTR/RTS when it opens a SerialPort, with the modem-line ioctls
- * TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC. A pseudo-terminal refuses them (ENOTTY/EINVAL), so
- * SerialPort.Open() on the pty that pager_programmer.py links as COM<n> throws IOException.
- * This library wraps ioctl(): when one of those requests fails on a terminal, it pretends it
- * worked and keeps the modem bits itself (TIOCMGET reports them, plus CTS/DSR/CD "on").
- * Everything else (tcgetattr/tcsetattr, reads, writes, timeouts) already works on a pty.
+ * Lets Mono open the pseudo-terminal that pager_programmer.py links as COM<n> as a serial port.
+ * 1. Mono 6.8 (Debian) sets DTR/RTS when it opens a SerialPort, with the modem-line ioctls
+ *    TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC. A pty refuses them (ENOTTY), and SerialPort.Open()
+ *    throws IOException. Here, when one of those fails on a terminal, it "succeeds": the modem
+ *    bits are kept here and TIOCMGET reports them, plus CTS/DSR/CD on.
+ * 2. A real serial port drops what was received but not read when it is closed; a pty keeps it
+ *    for the next opener (the stand-in holds the other end), so an answer the program left
+ *    unread would be read as the answer to its next command. Here, opening a pty slave with
+ *    O_NOCTTY (as Mono's serial code does) discards that stale input.
+ * Everything else Mono does (tcgetattr/tcsetattr, poll, read, write, timeouts) works on a pty.
  *
  * Build:  gcc -shared -fPIC -o /tmp/ptyfix.so ptyfix.c -ldl
  * Use:    LD_PRELOAD=/tmp/ptyfix.so mono Program.exe
@@ -14,8 +18,11 @@
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <fcntl.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
+#include <sys/stat.h>
+#include <sys/sysmacros.h>
 #include <termios.h>
 #include <unistd.h>
 
@@ -31,18 +38,16 @@ int ioctl(int fd, unsigned long request, ...)
     va_start(ap, request);
     arg = va_arg(ap, void *);
     va_end(ap);
-
     if (!real_ioctl)
         real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
 
     rc = real_ioctl(fd, request, arg);
-    if (rc == 0 || (errno != ENOTTY && errno != EINVAL))
+    if (rc == 0 || (errno != ENOTTY && errno != EINVAL) || arg == NULL)
         return rc;
     if (request != TIOCMGET && request != TIOCMSET && request != TIOCMBIS && request != TIOCMBIC)
         return rc;
-
     saved = errno;
-    if (!isatty(fd) || arg == NULL) {
+    if (!isatty(fd)) {
         errno = saved;
         return rc;
     }
@@ -53,6 +58,53 @@ int ioctl(int fd, unsigned long request, ...)
     case TIOCMBIS: modem_bits |= *(int *)arg; break;
     case TIOCMBIC: modem_bits &= ~*(int *)arg; break;
     }
-    errno = 0;
     return 0;
+}
+
+/* A pty slave opened like a serial port starts with nothing to read, as a real port would. */
+static int fresh_port(int fd, int flags)
+{
+    struct stat st;
+
+    if (fd >= 0 && (flags & O_NOCTTY) && fstat(fd, &st) == 0 && S_ISCHR(st.st_mode) &&
+        major(st.st_rdev) >= 136 && major(st.st_rdev) <= 143)   /* Unix98 pty slaves */
+        tcflush(fd, TCIFLUSH);
+    return fd;
+}
+
+static int (*real_open)(const char *, int, ...);
+static int (*real_open64)(const char *, int, ...);
+
+static int open_next(int (**real)(const char *, int, ...), const char *name,
+                     const char *path, int flags, mode_t mode)
+{
+    if (!*real)
+        *real = (int (*)(const char *, int, ...))dlsym(RTLD_NEXT, name);
+    return fresh_port((*real)(path, flags, mode), flags);
+}
+
+int open(const char *path, int flags, ...)
+{
+    mode_t mode = 0;
+    va_list ap;
+
+    if (flags & (O_CREAT | O_TMPFILE)) {
+        va_start(ap, flags);
+        mode = va_arg(ap, mode_t);
+        va_end(ap);
+    }
+    return open_next(&real_open, "open", path, flags, mode);
+}
+
+int open64(const char *path, int flags, ...)
+{
+    mode_t mode = 0;
+    va_list ap;
+
+    if (flags & (O_CREAT | O_TMPFILE)) {
+        va_start(ap, flags);
+        mode = va_arg(ap, mode_t);
+        va_end(ap);
+    }
+    return open_next(&real_open64, "open64", path, flags, mode);
 }

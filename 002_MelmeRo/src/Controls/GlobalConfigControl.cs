@@ -188,7 +188,7 @@ namespace MelmeRo.Controls
 			// check.
 			if (_LowBatteryAlert.Checked && int.TryParse(LowBatteryPagerNo.Text, out lowBatteryPageNumber) && (lowBatteryPageNumber < 100) && _GroupPage.Checked)
 			{
-				pageNumberError.Text = Resources.InvalidBatteryPagerWhenGrouping;
+				pageNumberError.Text = string.Format(Resources.InvalidBatteryPagerWhenGrouping, lowBatteryPageNumber);
 				LowBatteryPagerNo.Focus();
 				LowBatteryPagerNo.SelectAll();
 				return;

@@ -1200,7 +1200,7 @@ namespace MelmeRo.Utils
                 // The name is placed into the pattern unescaped, so regex characters in a device
                 // name change how it matches. If nothing is captured, the whole first block is
                 // used as the text.
-                Match nameCutPatternMatch = new Regex("^(.*)\\s" + name + "$").Match(blocks[0]);
+                Match nameCutPatternMatch = new Regex("^(.*)\\s" + name + "\\s*$").Match(blocks[0]);
 
                 text = nameCutPatternMatch.Groups[1].ToString();
                 if (string.IsNullOrEmpty(text)) text = blocks[0];
