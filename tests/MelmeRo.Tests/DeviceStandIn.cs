@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Threading;
 
 namespace MelmeRo.Tests
 {
@@ -27,20 +28,33 @@ namespace MelmeRo.Tests
                 RedirectStandardOutput = true,
                 WorkingDirectory = Environment.CurrentDirectory
             });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("ready"))
+            var ready = new ManualResetEvent(false);
+            process.OutputDataReceived += (s, e) =>
             {
-            }
-            process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                lock (output) output.AppendLine(e.Data);
+                if (e.Data != null && e.Data.StartsWith("ready")) ready.Set();
+            };
             process.BeginOutputReadLine();
+            ready.WaitOne(10000);
         }
 
         /// <summary>
-        /// Gets what the stand-in printed: each command it got and its answer.
+        /// Tells whether the stand-in printed that it got the command, waiting for its output a while.
         /// </summary>
-        internal string Output
+        internal bool Received(string command)
         {
-            get { lock (output) return output.ToString(); }
+            for (int i = 0; i < 50; i++)
+            {
+                lock (output)
+                {
+                    if (output.ToString().Contains("<- " + command))
+                    {
+                        return true;
+                    }
+                }
+                Thread.Sleep(100);
+            }
+            return false;
         }
 
         public void Dispose()

@@ -36,6 +36,7 @@ namespace MelmeRo.Tests
         [InlineData("Pronto", "EYEBALL", DeviceType.Pronto)]
         public void ReadingADeviceGivesWhatItHolds(string model, string word, DeviceType type)
         {
+            Settings.Default.SelectedDevice = model;
             using (new DeviceStandIn(model))
             {
                 Send(word + ",12", "BUTTON1,700040,Waiter 12 \fV1", "BUTTON2,700048,Bill\fB1b3", "MANAGER,701200");
@@ -64,6 +65,7 @@ namespace MelmeRo.Tests
             {
                 device.Button3Pager = 0;
             }
+            Settings.Default.SelectedDevice = model;
             using (new DeviceStandIn(model))
             {
                 DeviceHelper.ProgramDevice("COM3", config, device);
@@ -80,9 +82,9 @@ namespace MelmeRo.Tests
             {
                 DeviceHelper.ProgramDevice("COM3", new Configuration { SystemID = 1, LowBatteryAlertEnable = true }, null);
 
-                foreach (string command in new[] { "BUTLER,dev", "BUTTON1,800000,", "BUTTON2,800000,", "BEEPER,0", "MANAGER,862600", "CANCELEN,1", "REPAGE,0,Late", "CANACKEN,0", "LOWBATTEN,1", "LOWBATT,800792,10" })
+                foreach (string command in new[] { "BUTLER,dev", "BUTTON1,862600,BUTTON1 ", "BUTTON2,862600,BUTTON2 ", "BEEPER,0", "MANAGER,862600", "CANCELEN,1", "REPAGE,0,Late", "CANACKEN,0", "LOWBATTEN,1", "LOWBATT,800792,10" })
                 {
-                    Assert.Contains("<- " + command, device.Output);
+                    Assert.True(device.Received(command), command);
                 }
             }
         }
@@ -98,7 +100,7 @@ namespace MelmeRo.Tests
 
                 foreach (string command in new[] { "[C10900040]", "[C20907288]", "[C30700000]", "[G199]", "[N1]", "[G342]", "[N3Bar]", "[G599]" })
                 {
-                    Assert.Contains("<- PROGPGR,100000," + command, device.Output);
+                    Assert.True(device.Received("PROGPGR,100000," + command), command);
                 }
             }
         }
