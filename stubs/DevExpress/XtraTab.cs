@@ -30,6 +30,7 @@ namespace DevExpress.XtraTab
                 {
                     SelectedTab = value;
                     pendingSelection = null;
+                    ShowSelected();
                 }
                 else
                 {
@@ -70,6 +71,17 @@ namespace DevExpress.XtraTab
                 }
                 TabPages.Insert(index, page);
             }
+            ShowSelected();
+        }
+
+        /// <summary>
+        /// Shows the selected page alone: Mono keeps a page hidden that takes the selected index of
+        /// a removed one, since the index itself does not change.
+        /// </summary>
+        private void ShowSelected()
+        {
+            foreach (TabPage page in TabPages)
+                ((Control)page).Visible = page == SelectedTab;
         }
 
         void ISupportInitialize.BeginInit()
