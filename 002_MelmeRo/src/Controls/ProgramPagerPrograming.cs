@@ -281,7 +281,7 @@ namespace MelmeRo.Controls
 					{
 						if (o < 0 || o > 98)
 						{
-							Show(Resources.InvalidPageGroupNumber);
+							Show(string.Format(Resources.InvalidPageGroupNumber, target.Text));
 							target.Focus();
 							return;
 						}
@@ -300,7 +300,7 @@ namespace MelmeRo.Controls
 			// two messages is shown per click.
 			if (!CheckPagerNumber())
 			{
-				Show(Resources.InvalidPagerNoPP);
+				Show(string.Format(Resources.InvalidPagerNoPP, pageNumber.Text));
 				return;
 			}
 			if (!CheckAllPagerNumber())
