@@ -7,11 +7,6 @@ that DeviceHelper sends, keeping what they set. Each command and answer goes to 
 
 Start (from the directory MelmeRo runs in):
     python3 pager_programmer.py TableGenie|BeachButler|Pronto [--com 3] [--version 1.4.1]
-        [--refuse CMD]... [--silent] [--state FILE]
-  --refuse CMD   answer >1 to that command word (e.g. REPRESS, MANAGER, CONFIG; BYTES for the
-                 Pronto beep bytes; PROGPGR then answers "cc 100000", which ProgramPager rejects)
-  --silent       answer nothing at all (a device that does not respond)
-  --state FILE   write the device's state as JSON to FILE after every command
 It prints "ready COM3 -> /dev/pts/N" once the link exists, runs until SIGTERM/SIGINT and then
 removes the link. Mono needs ptyfix.so to open a pty as a serial port:
     gcc -shared -fPIC -o /tmp/ptyfix.so ptyfix.c -ldl
@@ -36,9 +31,8 @@ def log(text):
 
 
 class Device:
-    def __init__(self, model, version, refuse):
+    def __init__(self, model, version):
         self.word, self.buttons = MODELS[model]
-        self.refuse = {r.upper() for r in refuse}
         self.state = {
             "model": model, "version": version, "name": "1",
             "buttons": [{"capcode": 0, "message": ""} for _ in range(self.buttons)],
@@ -65,8 +59,6 @@ class Device:
         """Answer lines for one text command."""
         word, _, rest = line.partition(",")
         word = word.strip().upper()
-        if word in self.refuse:
-            return ["cc 100000", ">1"] if word == "PROGPGR" else [">1"]
         try:
             return self.handle(word, rest, line)
         except (ValueError, IndexError):
@@ -116,7 +108,7 @@ class Device:
     def beep_bytes(self, cmd):
         """Answer lines for a 5-byte Pronto beep command."""
         kind, value, check, end = cmd[1], cmd[2], cmd[3], cmd[4]
-        if self.word != "EYEBALL" or end != 0 or "BYTES" in self.refuse:
+        if self.word != "EYEBALL" or end != 0:
             return [">1"]
         if kind == 0x3C and value <= 3 and check == 0xE3 + value:
             self.state["prontobeep"] = value
@@ -132,11 +124,8 @@ def main():
     ap.add_argument("model", type=str.lower, choices=list(MODELS))
     ap.add_argument("--com", type=int, default=3)
     ap.add_argument("--version", default="1.4.1")
-    ap.add_argument("--refuse", action="append", default=[])
-    ap.add_argument("--silent", action="store_true")
-    ap.add_argument("--state")
     opts = ap.parse_args()
-    device = Device(opts.model, opts.version, opts.refuse)
+    device = Device(opts.model, opts.version)
 
     master, slave = pty.openpty()
     slave_path = os.ttyname(slave)
@@ -154,16 +143,11 @@ def main():
 
     def answer(shown, lines):
         log("<- " + shown)
-        if opts.silent:
-            return
         for out in lines:
             log("-> " + out)
         os.write(master, "".join(out + "\r\n" for out in lines).encode("latin-1", "replace"))
         if shown.upper().startswith("PROGPGR"):
             log("   pager settings: " + json.dumps(device.state["pager"]))
-        if opts.state:
-            with open(opts.state, "w") as f:
-                json.dump(device.state, f, indent=1)
 
     buf = b""
     poller = select.poll()
