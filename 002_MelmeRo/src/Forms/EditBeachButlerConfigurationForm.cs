@@ -242,12 +242,12 @@ namespace MelmeRo.Forms
             }
             if (manager == 0)
             {
-                return this.ShowMessageError(Resources.InvalidManager);
+                return MessageHelper.ShowMessageError(this, Resources.InvalidManager);
             }
             // With group paging enabled the manager number must be 100 or more.
             if (this.config.GroupPageEnable && manager < 100)
             {
-                return this.ShowMessageError(Resources.InvalidManagerWhenGroupPageEnabled);
+                return MessageHelper.ShowMessageError(this, Resources.InvalidManagerWhenGroupPageEnabled);
             }
             if (!this.ParseReturn(this.textPager1, this.textButton1))
             {
@@ -300,10 +300,10 @@ namespace MelmeRo.Forms
             this.buttonSaveCopy.Visible = (this.oldTable != null && this.textTable.Text != this.oldTable.DeviceName);
             // Message limits depend on the name length, so every visible message is re-limited on
             // each name change.
-            this.table.Button1Text = CalculateMaxLength(this.table.Button1Text, this.textButton1, this.modeComboBox1.GetCode().Code, this.textTable.Text.Length);
+            this.table.Button1Text = EditTableGenieConfigurationForm.CalculateMaxLength(this.table.Button1Text, this.textButton1, this.modeComboBox1.GetCode().Code, this.textTable.Text.Length);
             if (this.checkTwoButton.Checked)
             {
-                this.table.Button2Text = CalculateMaxLength(this.table.Button2Text, this.textButton2, this.modeComboBox2.GetCode().Code, this.textTable.Text.Length);
+                this.table.Button2Text = EditTableGenieConfigurationForm.CalculateMaxLength(this.table.Button2Text, this.textButton2, this.modeComboBox2.GetCode().Code, this.textTable.Text.Length);
             }
         }
 
@@ -337,30 +337,12 @@ namespace MelmeRo.Forms
         /// </summary>
         private void modeComboBox1_OnAlertModeChanged(object sender, Controls.AlertModeSize e)
         {
-            table.Button1Text = CalculateMaxLength(table.Button1Text, textButton1, e.Mode.Code, textTable.Text.Length);
+            table.Button1Text = EditTableGenieConfigurationForm.CalculateMaxLength(table.Button1Text, textButton1, e.Mode.Code, textTable.Text.Length);
         }
 
         private void modeComboBox2_OnAlertModeChanged(object sender, Controls.AlertModeSize e)
         {
-            table.Button2Text = CalculateMaxLength(table.Button2Text, textButton2, e.Mode.Code, textTable.Text.Length);
-        }
-
-        private static string CalculateMaxLength(string initVal, DevExpress.XtraEditors.TextEdit editForm, string alertMode, int tableNoSize)
-        {
-            string result = initVal;
-            int alertModeLength = StringHelpers.FormatAlertMode(alertMode).Length;
-            // Message limit shrinks by the formatted alert mode and the name length.
-            int maxLength = 37 - alertModeLength - tableNoSize;
-            // Text that no longer fits is cut and written back, so the control and the returned
-            // value agree. The caller stores the returned value into the bound property.
-            if (editForm.Text.Length > maxLength)
-            {
-                result = editForm.Text.Substring(0, maxLength);
-                editForm.Text = result;
-            }
-            // MaxLength is set after the trim so further typing stays within the new limit.
-            editForm.Properties.MaxLength = maxLength;
-            return result;
+            table.Button2Text = EditTableGenieConfigurationForm.CalculateMaxLength(table.Button2Text, textButton2, e.Mode.Code, textTable.Text.Length);
         }
 
         private bool ParseReturn(Control textPager, Control textButton)
@@ -369,11 +351,11 @@ namespace MelmeRo.Forms
             bool right = int.TryParse(textPager.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pager);
             if ((right && pager == 0) || !right)
             {
-                return this.ShowMessageError(Resources.InvalidPager);
+                return MessageHelper.ShowMessageError(this, Resources.InvalidPager);
             }
             if (textButton.Text.Trim().Length == 0)
             {
-                return this.ShowMessageError(Resources.EmptyPagerMessage);
+                return MessageHelper.ShowMessageError(this, Resources.EmptyPagerMessage);
             }
             return true;
         }
@@ -381,13 +363,6 @@ namespace MelmeRo.Forms
         /// <summary>
         /// Always returns false, so callers can return its result as the validation outcome.
         /// </summary>
-        private bool ShowMessageError(string text)
-        {
-            MessageBox.Show(this, text, Resources.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand,
-                            MessageBoxDefaultButton.Button1);
-            return false;
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

@@ -434,7 +434,7 @@ namespace MelmeRo.Forms
         }
 
 
-        private static string CalculateMaxLength(string initVal, DevExpress.XtraEditors.TextEdit editForm, string alertMode, int tableNoSize)
+        internal static string CalculateMaxLength(string initVal, DevExpress.XtraEditors.TextEdit editForm, string alertMode, int tableNoSize)
         {
             string result = initVal;
             int alertModeLength = StringHelpers.FormatAlertMode(alertMode).Length;
