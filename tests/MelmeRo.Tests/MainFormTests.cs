@@ -12,6 +12,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using MelmeRo.Configurations;
+using MelmeRo.Controls;
 using MelmeRo.Data;
 using MelmeRo.Forms;
 using MelmeRo.Properties;
@@ -28,6 +29,19 @@ namespace MelmeRo.Tests
     public sealed class MainFormTests : IDisposable
     {
         private MainForm main;
+
+        static MainFormTests()
+        {
+            // Under the test runner the entry assembly is not MelmeRo.exe, so Mono's settings
+            // provider would read the runner's config under the user's file. It is pointed at
+            // MelmeRo.exe.config, as when the program starts.
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var provider = Settings.Default.Providers.Cast<System.Configuration.SettingsProvider>().Single();
+            object impl = provider.GetType().GetField("impl", flags).GetValue(provider);
+            Settings.Default.SelectedDevice.ToString();
+            var map = (System.Configuration.ExeConfigurationFileMap)impl.GetType().GetField("exeMapCurrent", flags).GetValue(impl);
+            map.ExeConfigFilename = typeof(MainForm).Assembly.Location + ".config";
+        }
 
         public void Dispose()
         {
@@ -183,6 +197,7 @@ namespace MelmeRo.Tests
                 Assert.Equal(page == tab, Field<XtraTabPage>(main, page).PageVisible);
             }
             Assert.Equal(chosen == DeviceType.TableGenie, Field<XtraTabPage>(main, "PagerProgramingTab").PageVisible);
+            Settings.Default.Reload();
             Assert.Equal(chosen.ToString(), Settings.Default.SelectedDevice);
         }
 
@@ -196,6 +211,7 @@ namespace MelmeRo.Tests
             Ui.Pump(100);
 
             Assert.Equal("de-DE", Thread.CurrentThread.CurrentUICulture.Name);
+            Settings.Default.Reload();
             Assert.Equal("de-DE", Settings.Default.SelectedLanguage);
             Assert.Equal("Deutsch", button.Text);
             Assert.True(Field<XtraTabPage>(main, "TableConfigurationTab").PageVisible);
@@ -355,6 +371,9 @@ namespace MelmeRo.Tests
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".conf");
 
             var saved = Driving(Ui.Find<Button>(main, "_SaveConfigurationButton").PerformClick, form => ChooseFile(Field<SaveFileDialog>(main, "DialogSaveConfig"), path));
+            var global = Field<GlobalConfigControl>(main, "globalConfigControl");
+            ShowTab("GlobalConfigurationTab");
+            Ui.Type(global, "textEdit1", "1");
             var loaded = Driving(Ui.Find<Button>(main, "_LoadConfigurationButton").PerformClick, form => ChooseFile(Field<OpenFileDialog>(main, "DialogLoadConfig"), path));
 
             Assert.Equal(new[] { Resources.ConfigurationSaved }, saved);
@@ -363,6 +382,9 @@ namespace MelmeRo.Tests
             Assert.Equal(4, main.Config.SystemID);
             Assert.Equal("31", Assert.Single(main.Config.Tables).DeviceName);
             Assert.Equal(1, Field<GridView>(main, "gridView").RowCount);
+            Assert.Equal("4", Ui.Find<TextEdit>(global, "textEdit1").Text);
+            Ui.Type(global, "textEdit1", "2");
+            Assert.Equal(2, main.Config.SystemID);
             File.Delete(path);
         }
 

@@ -545,7 +545,7 @@ namespace MelmeRo.Forms
         /// </summary>
         private void InitializeFormControls()
         {
-            // globalConfigControl is bound only here. ReloadData re-points the other targets.
+            // ReloadData points these targets at the current Config again after a load.
             this.globalConfigControl.DataSource = this.Config;
             this.programPagerPrograming1.DataSource = this.Config;
             this.ConfigurationBindingSource.DataSource = this.Config.Tables;
@@ -747,6 +747,7 @@ namespace MelmeRo.Forms
             // Each target is pointed at the current Config again, which matters after a load
             // replaces the whole object. ResetBindings(true) also makes the grids re-read the list
             // schema and every row, so rows added or removed by the dialogs appear.
+            this.globalConfigControl.DataSource = this.Config;
             this.programPagerPrograming1.DataSource = this.Config;
 
             this.ConfigurationBindingSource.DataSource = this.Config.Tables;
