@@ -30,19 +30,6 @@ namespace MelmeRo.Tests
     {
         private MainForm main;
 
-        static MainFormTests()
-        {
-            // Under the test runner the entry assembly is not MelmeRo.exe, so Mono's settings
-            // provider would read the runner's config under the user's file. It is pointed at
-            // MelmeRo.exe.config, as when the program starts.
-            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            var provider = Settings.Default.Providers.Cast<System.Configuration.SettingsProvider>().Single();
-            object impl = provider.GetType().GetField("impl", flags).GetValue(provider);
-            Settings.Default.SelectedDevice.ToString();
-            var map = (System.Configuration.ExeConfigurationFileMap)impl.GetType().GetField("exeMapCurrent", flags).GetValue(impl);
-            map.ExeConfigFilename = typeof(MainForm).Assembly.Location + ".config";
-        }
-
         public void Dispose()
         {
             if (main != null && !main.IsDisposed)
