@@ -249,7 +249,7 @@ namespace MelmeRo.Forms
             {
                 return MessageHelper.ShowMessageError(this, Resources.InvalidManagerWhenGroupPageEnabled);
             }
-            if (!this.ParseReturn(this.textPager1, this.textButton1))
+            if (!EditProntoConfigurationForm.ParseReturn(this, this.textPager1, this.textButton1))
             {
                 return false;
             }
@@ -258,7 +258,7 @@ namespace MelmeRo.Forms
             {
                 return true;
             }
-            return (this.ParseReturn(this.textPager2, this.textButton2));
+            return EditProntoConfigurationForm.ParseReturn(this, this.textPager2, this.textButton2);
         }
 
         /// <summary>
@@ -345,24 +345,6 @@ namespace MelmeRo.Forms
             table.Button2Text = EditTableGenieConfigurationForm.CalculateMaxLength(table.Button2Text, textButton2, e.Mode.Code, textTable.Text.Length);
         }
 
-        private bool ParseReturn(Control textPager, Control textButton)
-        {
-            int pager;
-            bool right = int.TryParse(textPager.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pager);
-            if ((right && pager == 0) || !right)
-            {
-                return MessageHelper.ShowMessageError(this, Resources.InvalidPager);
-            }
-            if (textButton.Text.Trim().Length == 0)
-            {
-                return MessageHelper.ShowMessageError(this, Resources.EmptyPagerMessage);
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// Always returns false, so callers can return its result as the validation outcome.
-        /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

@@ -954,29 +954,29 @@ namespace MelmeRo.Forms
             #region Mode 6 Button where the intersting data is present for programming
             if (_mode == ButtonMode.SIX_BUTTON)
             {
-                if (!ParseReturn(textPager1, textButton1))
+                if (!ParseReturn(this, textPager1, textButton1))
                 {
                     return false;
                 }
-                if (!ParseReturn(textPager2, textButton2))
+                if (!ParseReturn(this, textPager2, textButton2))
                 {
                     return false;
                 }
-                if (!ParseReturn(textPager3, textButton3))
+                if (!ParseReturn(this, textPager3, textButton3))
                 {
                     return false;
                 }
-                if (!ParseReturn(textPager4, textButton4))
+                if (!ParseReturn(this, textPager4, textButton4))
                 {
                     return false;
                 }
-                if (!ParseReturn(textPager5, textButton5))
+                if (!ParseReturn(this, textPager5, textButton5))
                 {
                     return false;
                 }
                 // The center box is checked last in six-button mode because buttons 1-5 come
                 // before it on screen, so the first error shown follows that order.
-                if (!ParseReturn(textPagerCenter, CenterButtonText))
+                if (!ParseReturn(this, textPagerCenter, CenterButtonText))
                 {
                     return false;
                 }
@@ -986,7 +986,7 @@ namespace MelmeRo.Forms
             else
             {
                 // As in this case I do not use the buttons 1-5, I use pager and message of the center button
-                if (!ParseReturn(textPagerCenter, CenterButtonText))
+                if (!ParseReturn(this, textPagerCenter, CenterButtonText))
                 {
                     return false;
                 }
@@ -1187,7 +1187,7 @@ namespace MelmeRo.Forms
         /// <summary>
         /// Returns false on the first invalid field, after showing its message.
         /// </summary>
-        private bool ParseReturn(System.Windows.Forms.Control textPager, System.Windows.Forms.Control textButton)
+        internal static bool ParseReturn(IWin32Window owner, System.Windows.Forms.Control textPager, System.Windows.Forms.Control textButton)
         {
             int val;
             // A pager of 0 or a value that is not a number gets the same error. Negative numbers
@@ -1195,12 +1195,12 @@ namespace MelmeRo.Forms
             if (!int.TryParse(textPager.Text, System.Globalization.NumberStyles.Integer, CultureInfo.InvariantCulture, out val)
                 || (val == 0))
             {
-                return MessageHelper.ShowMessageError(this, Resources.InvalidPager);
+                return MessageHelper.ShowMessageError(owner, Resources.InvalidPager);
             }
             // A message made only of whitespace counts as empty.
             if (textButton.Text.Trim().Length == 0)
             {
-                return MessageHelper.ShowMessageError(this, Resources.EmptyPagerMessage);
+                return MessageHelper.ShowMessageError(owner, Resources.EmptyPagerMessage);
             }
             return true;
         }
