@@ -16,7 +16,8 @@ or ">1" (refused). Pronto beep settings come as 5 raw bytes A7 3C t v 00 / A7 3B
 CONFIG answers, one "Key:value" line each: <TABLE|BUTLER|EYEBALL>:<name>, then CAPCODE<i>:<n>
 and MESSAGE<i>:<text> for each button (3, 2 or 6), MANAGER:<n>, Version:<x.y.z>, then extra lines
 the program skips (BEEPER, CANCELEN, REPAGE, CANACKEN, LOWBATTEN, LOWBATT, REPRESS; Pronto also
-PRONTOBEEP, BEEPONCANCEL), then ">0". PROGPGR answers three lines, the last ">0".
+PRONTOBEEP, BEEPONCANCEL), then ">0". PROGPGR,<target>,<item> answers "cc <target>" and two more
+lines, the last ">0"; a refused one answers ">1" alone.
 Messages come back as they were sent. (ptyfix.so also drops answers left unread when the
 program closed the port, as a real serial port does.)
 """
@@ -97,10 +98,10 @@ class Device:
         elif word == "PROGPGR":
             target, _, item = rest.partition(",")
             if not (item.startswith("[") and item.endswith("]") and len(item) >= 4):
-                return ["cc %s" % target, ">1"]
+                return [">1"]
             key, value = item[1:3], item[3:-1]          # C1..C3, G1..G5, N1..N5
             s["pager"][key] = value
-            return ["PROGPGR %s" % target, "%s OK" % item, ">0"]
+            return ["cc %s" % target, "%s OK" % item, ">0"]
         else:
             return [">1"]
         return [">0"]

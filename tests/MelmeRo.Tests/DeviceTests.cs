@@ -90,6 +90,18 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
+        public void GroupPagingAboveSystem13SendsTheSystemBaseOfThatLayout()
+        {
+            Settings.Default.SelectedDevice = "TableGenie";
+            using (var device = new DeviceStandIn("TableGenie"))
+            {
+                DeviceHelper.ProgramDevice("COM3", new Configuration { SystemID = 14, GroupPageEnable = true }, new DeviceConfiguration { DeviceType = DeviceType.TableGenie, DeviceName = "12", ButtonsCount = 1, Manager = 150, Button1Pager = 5, Button1Text = "Waiter" });
+
+                Assert.True(device.Received("BUTTON1,10000,[05]Waiter"));
+            }
+        }
+
+        [Fact]
         public void ProgrammingPagerSendsNumbersAndGroups()
         {
             var config = new Configuration { SystemID = 2, PagerNo = 5 };

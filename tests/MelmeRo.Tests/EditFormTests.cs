@@ -59,14 +59,14 @@ namespace MelmeRo.Tests
             }
         }
 
-        /// <summary>As the Setup link of that tab's grid creates it.</summary>
-        private static Form EditForm(Configuration config, string device, DeviceConfiguration row)
+        /// <summary>As the Setup link of that tab's grid creates it; with direct, the row itself is edited.</summary>
+        private static Form EditForm(Configuration config, string device, DeviceConfiguration row, bool direct = false)
         {
             switch (device)
             {
-                case "TableGenie": return new EditTableGenieConfigurationForm(config, row, false, true);
-                case "BeachButler": return new EditBeachButlerConfigurationForm(config, row, false, true);
-                default: return new EditProntoConfigurationForm(config, row, false, true);
+                case "TableGenie": return new EditTableGenieConfigurationForm(config, row, direct, true);
+                case "BeachButler": return new EditBeachButlerConfigurationForm(config, row, direct, true);
+                default: return new EditProntoConfigurationForm(config, row, direct, true);
             }
         }
 
@@ -133,6 +133,22 @@ namespace MelmeRo.Tests
 
             Assert.Equal(new[] { Text(nameof(Resources.TableConfigurationDeleteConfirmationMessage), "7") }, Submit(EditForm(config, device, stored), "buttonDelete"));
             Assert.Equal(new[] { "8" }, Names(list));
+        }
+
+        [Theory]
+        [InlineData("TableGenie")]
+        [InlineData("BeachButler")]
+        [InlineData("Pronto")]
+        public void SavingARowEditedDirectlyKeepsItWithoutAskingToOverwrite(string device)
+        {
+            var config = NewConfig(device);
+            Submit(NewForm(config, device), "buttonSave", ValidFields(device));
+            var stored = Assert.Single(List(config, device));
+
+            Assert.Empty(Submit(EditForm(config, device, stored, direct: true), "buttonSave", "textButton1", "Towel"));
+
+            Assert.Same(stored, Assert.Single(List(config, device)));
+            Assert.Equal("Towel", stored.Button1Text);
         }
 
         [Theory]

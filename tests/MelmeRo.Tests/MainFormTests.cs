@@ -210,6 +210,24 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
+        public void J3_LanguageLeavesTheExcludedChildWithItsSubtreeAndSetsCheckEditCaptions()
+        {
+            var root = new UserControl();
+            var excluded = new GroupControl { Name = "_GeneralSettingsContainer" };
+            var label = new LabelControl { Name = "labelControl1", Text = "kept" };
+            var check = new CheckEdit { Name = "checkboxBeep" };
+            excluded.Controls.Add(label);
+            root.Controls.Add(excluded);
+            root.Controls.Add(check);
+
+            LocalizationControlHelper.ApplyLanguageForAllControlsInGroup(root, typeof(GlobalConfigControl), excluded);
+
+            Assert.Equal("kept", label.Text);
+            Assert.Equal(new System.ComponentModel.ComponentResourceManager(typeof(GlobalConfigControl)).GetString("checkboxBeep.Properties.Caption"), check.Properties.Caption);
+            Assert.NotNull(check.Properties.Caption);
+        }
+
+        [Fact]
         public void J7_ProgramLinkProgramsTheRowIntoTheDevice()
         {
             var config = new Configuration { SystemID = 2 };
@@ -245,6 +263,35 @@ namespace MelmeRo.Tests
 
                 Assert.Equal(new[] { Resources.DeviceProgrammingErrorMessage }, messages);
                 Assert.True(closeOffered);
+            }
+        }
+
+        [Fact]
+        public void J7_CancelAsTheDeviceIsFoundClosesAtOnceAndProgramsNothing()
+        {
+            var config = new Configuration();
+            config.AddTable(Table("12"));
+            Open("TableGenie", config);
+            var watch = new Stopwatch();
+
+            using (var device = new DeviceStandIn("TableGenie"))
+            {
+                var messages = Driving(Field<RepositoryItemHyperLinkEdit>(main, "_ProgramDeviceLink").PerformClick, form =>
+                {
+                    Ui.Find<Button>(form, "ProgramButton").PerformClick();
+                    var cancel = Ui.Find<Button>(form, "CancelOperationButton");
+                    Ui.WaitFor(() => cancel.Visible);
+                    // The worker finds the device meanwhile and waits to report it.
+                    Thread.Sleep(2000);
+                    watch.Start();
+                    cancel.PerformClick();
+                    watch.Stop();
+                });
+
+                Assert.Empty(messages);
+                Assert.InRange(watch.ElapsedMilliseconds, 0, 2000);
+                Assert.Empty(Application.OpenForms.OfType<OperationForm>());
+                Assert.False(device.Received("TABLE,12"));
             }
         }
 
@@ -318,7 +365,8 @@ namespace MelmeRo.Tests
         }
 
         [Theory]
-        [InlineData("42", "42", "5", "911", "DuplicateNumber,DuplicateNumber,InvalidPagerNoPP")]
+        [InlineData("42", "42", "150", "911", "DuplicateNumber")]
+        [InlineData("41", "42", "5", "911", "InvalidPagerNoPP")]
         [InlineData("99", "42", "150", "911", "InvalidPageGroupNumber")]
         [InlineData("41", "42", "150", "50", "InvalidPagerAll")]
         public void J10_PagerTabRefusesWrongNumbers(string group1, string group2, string pager, string all, string expected)

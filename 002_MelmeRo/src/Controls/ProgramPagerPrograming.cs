@@ -286,13 +286,17 @@ namespace MelmeRo.Controls
 							return;
 						}
 					}
-                    // Range errors stop the click, but a duplicate only shows a message and the
-                    // loop continues. Programming still opens if the pager numbers are valid.
+                    // Range errors and duplicates both stop the click, so programming never opens
+                    // with two groups of the same number.
                     target.ErrorText = null;
 
                     //--- Llamar al metodo de chequeo de numero de grupo ---
                     if (!CheckGroupNumber(target, false))
+                    {
                         Show(Resources.DuplicateNumber);
+                        target.Focus();
+                        return;
+                    }
 				}
 			}
 
@@ -310,9 +314,11 @@ namespace MelmeRo.Controls
 			}
 
 			//--- Abre la pantalla de programacion con la opcion preparada para los pagers ---
-            var operationForm = new OperationForm(_localConfig, null, true) { ProgramingPager = true };
-			operationForm.StartPosition = FormStartPosition.CenterParent;
-			operationForm.ShowDialog(this);
+            using (var operationForm = new OperationForm(_localConfig, null, true) { ProgramingPager = true })
+			{
+				operationForm.StartPosition = FormStartPosition.CenterParent;
+				operationForm.ShowDialog(this);
+			}
 		}
 
 		private static void Show(string text)

@@ -119,10 +119,11 @@ namespace MelmeRo.Forms
             int deviceIndex = -1;
             for (int j = 0; j < this.config.BeachButlerPagers.Count; j++)
             {
-                // When editing, the original entry is skipped so keeping the same name does not
-                // count as a clash. Names are compared after trimming.
+                // When editing, the original entry (or the pager itself, when it is edited directly)
+                // is skipped so keeping the same name does not count as a clash. Names are compared
+                // after trimming.
                 if ((this.oldTable != null && this.oldTable != this.config.BeachButlerPagers[j] && this.config.BeachButlerPagers[j].DeviceName.Trim() == this.table.DeviceName.Trim()) ||
-                    (this.oldTable == null && this.config.BeachButlerPagers[j].DeviceName.Trim() == this.table.DeviceName.Trim()))
+                    (this.oldTable == null && this.table != this.config.BeachButlerPagers[j] && this.config.BeachButlerPagers[j].DeviceName.Trim() == this.table.DeviceName.Trim()))
                 {
                     deviceIndex = j;
                     break;
@@ -238,7 +239,7 @@ namespace MelmeRo.Forms
             int manager;
             if (!int.TryParse(this.textManager.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out manager))
             {
-                return false;
+                return MessageHelper.ShowMessageError(this, Resources.InvalidManager);
             }
             if (manager == 0)
             {

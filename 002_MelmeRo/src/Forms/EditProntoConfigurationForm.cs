@@ -829,11 +829,11 @@ namespace MelmeRo.Forms
             for (i = 0; i < config.ProntoPagers.Count; i++)
             {
                 // A name clash only counts against other profiles. When editing, the stored
-                // original (_oldTable) is skipped so that saving under its own name does not ask
-                // about an overwrite.
+                // original (_oldTable), or _table itself when it is edited directly, is skipped so
+                // that saving under its own name does not ask about an overwrite.
                 if ((_oldTable != null && config.ProntoPagers[i] != _oldTable &&
                      config.ProntoPagers[i].DeviceName.Trim() == _table.DeviceName.Trim()) ||
-                    (_oldTable == null) && config.ProntoPagers[i].DeviceName.Trim() == _table.DeviceName.Trim())
+                    (_oldTable == null) && config.ProntoPagers[i] != _table && config.ProntoPagers[i].DeviceName.Trim() == _table.DeviceName.Trim())
                 {
                     found = i; // he wants to overwrite it
                     break;
@@ -934,11 +934,9 @@ namespace MelmeRo.Forms
         private bool Check()
         {
             int val;
-            // A manager value that is not a number fails without a message, and the dialog stays
-            // open.
             if (!int.TryParse(textManager.Text, System.Globalization.NumberStyles.Integer, CultureInfo.InvariantCulture, out val))
             {
-                return false;
+                return MessageHelper.ShowMessageError(this, Resources.InvalidManager);
             }
             if (val == 0)
             {

@@ -122,10 +122,11 @@ namespace MelmeRo.Forms
             int deviceIndex = -1;
             for(int j =0; j<this.config.Tables.Count; j++)
             {
-                // When editing, the original entry is skipped so keeping the same name does not
-                // count as a clash. Names are compared after trimming, so "T1" and "T1 " clash.
+                // When editing, the original entry (or the table itself, when it is edited directly)
+                // is skipped so keeping the same name does not count as a clash. Names are compared
+                // after trimming, so "T1" and "T1 " clash.
                 if((this.oldTable != null && this.oldTable != this.config.Tables[j] && this.config.Tables[j].DeviceName.Trim() == this.table.DeviceName.Trim() )||
-                    (this.oldTable == null && this.config.Tables[j].DeviceName.Trim() == this.table.DeviceName.Trim()))
+                    (this.oldTable == null && this.table != this.config.Tables[j] && this.config.Tables[j].DeviceName.Trim() == this.table.DeviceName.Trim()))
                 {
                     deviceIndex = j;
                     break;
@@ -275,7 +276,7 @@ namespace MelmeRo.Forms
             int manager;
             if (!int.TryParse(this.textManager.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out manager))
             {
-                return false;
+                return this.ShowMessageError(Resources.InvalidManager);
             }
             if (manager == 0)
             {

@@ -387,6 +387,10 @@ namespace MelmeRo.Forms
                 //peform assigning
                 componentResources.ApplyResources(column, column.Name);
             }
+            foreach(GridColumn column in this.EyeBallGridView.Columns)
+            {
+                componentResources.ApplyResources(column, column.Name);
+            }
             // The grids are rebound after their column headers were relocalized.
             this.ReloadData();
 

@@ -250,18 +250,23 @@ namespace MelmeRo.Forms
                 return false;
             }
 
+            // A cancel that came while this success was being reported still stops the operation.
             this.UpdateStatusFromThread(OperationType.Test, OperationStatus.Success);
-            return true;
+            return !this.cancelOperation;
         }
 
         private void OnCancelOperation(object sender, EventArgs e)
         {
             if (this.worker != null)
             {
-                // The worker checks this flag only between search and test passes. Join waits at
-                // most 4000 ms before the form closes.
+                // The worker checks this flag only between search and test passes. The form closes
+                // once the worker has ended; meanwhile the window messages go on, so a status the
+                // worker is invoking still comes through instead of blocking both threads.
                 this.cancelOperation = true;
-                this.worker.Join(4000);
+                while (!this.worker.Join(50))
+                {
+                    Application.DoEvents();
+                }
                 this.Close();
             }
         }
@@ -332,14 +337,20 @@ namespace MelmeRo.Forms
                 {
                     // CancelAcknowledge on the shared Config is overridden with the wizard value
                     // only when no DeviceConfig was passed in. The saved value is put back after
-                    // programming succeeds.
+                    // programming, whether it succeeds or fails.
                     bool tmpCancelAcknowledge = Config.CancelAcknowledge;
                     if (this.DeviceConfig == null)
                     {
                         Config.CancelAcknowledge = this._DeviceProgramWizard.RequiredPageCancel;
                     }
-                    DeviceHelper.ProgramDevice(port, Config, DeviceConfig);
-                    Config.CancelAcknowledge = tmpCancelAcknowledge;
+                    try
+                    {
+                        DeviceHelper.ProgramDevice(port, Config, DeviceConfig);
+                    }
+                    finally
+                    {
+                        Config.CancelAcknowledge = tmpCancelAcknowledge;
+                    }
                 }
                 UpdateStatusFromThread(OperationType.Program, OperationStatus.Success);
             }

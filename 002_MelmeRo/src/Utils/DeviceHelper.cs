@@ -1598,9 +1598,9 @@ namespace MelmeRo.Utils
 
         private static Int32 CalculateSystemCapCode(Int32 systemId)
         {
-            // This is CalculateCapCode with pagerNo 0 and only the 13-and-below layout. Group-page
+            // This is CalculateCapCode with pagerNo 0, in the layout of the system ID. Group-page
             // commands therefore use this base and carry the pager number separately in brackets.
-            return 100000 * systemId + 700000;
+            return CalculateCapCode(systemId, 0);
         }
 
         private static Int32 CalculateCapCode(Int32 systemId, Int32 pagerNo)
@@ -1965,9 +1965,9 @@ namespace MelmeRo.Utils
                 return;
             }
 
-            // Any reply other than "cc 100000" causes two more lines to be read and logged, and
-            // the method then returns without checking a status.
-            if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 && String.Compare(messagesSB.Trim(), "cc 100000", StringComparison.OrdinalIgnoreCase) != 0)
+            // The acknowledgement "cc 100000" is followed by two more lines, which are read and
+            // logged; any other reply must be the status ">0".
+            if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 && String.Compare(messagesSB.Trim(), "cc 100000", StringComparison.OrdinalIgnoreCase) == 0)
             {
                 String s = port.ReadLine();
                 LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "d : {0}", s));

@@ -79,12 +79,11 @@ namespace MelmeRo.Utils
         {
 
             // The root is stored under "$this" rather than its Name; its children go through
-            // ApplyForControls, which also applies each child before descending.
+            // ApplyForControls as the children of any other level do, so an excluded child is
+            // skipped with its subtree and a CheckEdit child gets its caption.
             manager.ApplyResources(rootControl, "$this");
 
-            foreach (Control childControl in rootControl.Controls)
-
-                ApplyForControls(manager, childControl, excludeControl);
+            ApplyForControls(manager, rootControl, excludeControl);
 
         }
 
