@@ -3,7 +3,7 @@
 # if needed. Usage: ./start.sh [TableGenie|BeachButler|Pronto] [stand-in options such as --version 1.3.0]
 set -eu
 cd "$(dirname "$0")"
-bin=002_MelmeRo/bin/Release/net48
+bin=MelmeRo/bin/Release/net48
 [ -f "$bin/MelmeRo.exe" ] || dotnet build MelmeRo.sln -c Release -nologo -v q
 [ -f stubs/device/ptyfix.so ] || gcc -shared -fPIC -o stubs/device/ptyfix.so stubs/device/ptyfix.c -ldl
 cd "$bin"
