@@ -16,7 +16,7 @@ using Xunit;
 namespace MelmeRo.Tests
 {
     /// <summary>
-    /// J4, J5, J6: the device lists through the edit forms, created as MainForm creates them, and
+    /// The device lists through the edit forms, created as MainForm creates them, and
     /// Delete from each grid's context menu in the main window.
     /// </summary>
     public class EditFormTests

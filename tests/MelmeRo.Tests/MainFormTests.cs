@@ -144,10 +144,10 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J1_OpensAfterTheSplashWithItsConfigurationAndTitle()
+        public void OpensAfterTheSplashWithItsConfigurationAndTitle()
         {
             var saved = new Configuration { SystemID = 5 };
-            saved.AddTable(Table("J1"));
+            saved.AddTable(Table("1"));
             ConfigurationHelper.Save(saved, Path.Combine(ConfigurationHelper.GetConfigurationPathAndEnsureDirectoryExistance(), "settings.conf"));
             bool splashSeen = false;
             var timer = new Timer { Interval = 200 };
@@ -172,7 +172,7 @@ namespace MelmeRo.Tests
         [InlineData("TableGenie", DeviceType.BeachButler, "BeachButlerTab")]
         [InlineData("BeachButler", DeviceType.Pronto, "ProntoConfigurationTab")]
         [InlineData("Pronto", DeviceType.TableGenie, "TableConfigurationTab")]
-        public void J2_ChoosingAModelShowsItsTabOnlyAndIsKept(string before, DeviceType chosen, string tab)
+        public void ChoosingAModelShowsItsTabOnlyAndIsKept(string before, DeviceType chosen, string tab)
         {
             Open(before, new Configuration());
 
@@ -189,7 +189,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J3_ChoosingALanguageSwitchesCultureAndIsKept()
+        public void ChoosingALanguageSwitchesCultureAndIsKept()
         {
             Open("TableGenie", new Configuration());
             var button = Ui.Find<DropDownButton>(main, "languageDropDownButton");
@@ -210,7 +210,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J3_LanguageLeavesTheExcludedChildWithItsSubtreeAndSetsCheckEditCaptions()
+        public void LanguageLeavesTheExcludedChildWithItsSubtreeAndSetsCheckEditCaptions()
         {
             var root = new UserControl();
             var excluded = new GroupControl { Name = "_GeneralSettingsContainer" };
@@ -228,7 +228,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J7_ProgramLinkProgramsTheRowIntoTheDevice()
+        public void ProgramLinkProgramsTheRowIntoTheDevice()
         {
             var config = new Configuration { SystemID = 2 };
             config.AddTable(Table("11"));
@@ -250,7 +250,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J7_ProgrammingAnotherModelThanConnectedShowsErrorAndOffersClose()
+        public void ProgrammingAnotherModelThanConnectedShowsErrorAndOffersClose()
         {
             var config = new Configuration();
             config.AddTable(Table("12"));
@@ -267,7 +267,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J7_CancelAsTheDeviceIsFoundClosesAtOnceAndProgramsNothing()
+        public void CancelAsTheDeviceIsFoundClosesAtOnceAndProgramsNothing()
         {
             var config = new Configuration();
             config.AddTable(Table("12"));
@@ -296,7 +296,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J8_ReadOpensTheEditFormFilledInAndSavingAddsIt()
+        public void ReadOpensTheEditFormFilledInAndSavingAddsIt()
         {
             var config = new Configuration();
             Open("TableGenie", config);
@@ -327,7 +327,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J9_DeviceProgrammingButtonProgramsTheSelectedModelWithDefaults()
+        public void DeviceProgrammingButtonProgramsTheSelectedModelWithDefaults()
         {
             Open("BeachButler", new Configuration());
             ShowTab("GlobalConfigurationTab");
@@ -342,7 +342,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J10_PagerTabProgramsPagerNumbersAndGroups()
+        public void PagerTabProgramsPagerNumbersAndGroups()
         {
             Open("TableGenie", new Configuration { SystemID = 2 });
             ShowTab("PagerProgramingTab");
@@ -369,7 +369,7 @@ namespace MelmeRo.Tests
         [InlineData("41", "42", "5", "911", "InvalidPagerNoPP")]
         [InlineData("99", "42", "150", "911", "InvalidPageGroupNumber")]
         [InlineData("41", "42", "150", "50", "InvalidPagerAll")]
-        public void J10_PagerTabRefusesWrongNumbers(string group1, string group2, string pager, string all, string expected)
+        public void PagerTabRefusesWrongNumbers(string group1, string group2, string pager, string all, string expected)
         {
             Open("TableGenie", new Configuration { GroupPageEnable = true });
             ShowTab("PagerProgramingTab");
@@ -398,7 +398,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J11_SaveAndLoadButtonsWriteAndReadTheChosenFile()
+        public void SaveAndLoadButtonsWriteAndReadTheChosenFile()
         {
             var config = new Configuration { SystemID = 4 };
             config.AddTable(Table("31"));
@@ -424,7 +424,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J12_AboutButtonOpensAboutForm()
+        public void AboutButtonOpensAboutForm()
         {
             Open("TableGenie", new Configuration());
             Form about = null;
@@ -440,7 +440,7 @@ namespace MelmeRo.Tests
         }
 
         [Fact]
-        public void J13_ClosingAsksAndOnYesWritesSettings()
+        public void ClosingAsksAndOnYesWritesSettings()
         {
             string path = Path.Combine(ConfigurationHelper.GetConfigurationPathAndEnsureDirectoryExistance(), "settings.conf");
             File.Delete(path);
