@@ -23,7 +23,7 @@ namespace MelmeRo.Utils
         private const String Cbutton = "BUTTON";
         private const String CportNumber = "portNumber";
         private const String Ctable = "TABLE";
-        private const String Cbuttler = "BUTLER";
+        private const String Cbutler = "BUTLER";
         private const String Ceyeball = "EYEBALL";
         private const String Cbeeper = "BEEPER";
         private const String Cmanager = "MANAGER";
@@ -112,7 +112,7 @@ namespace MelmeRo.Utils
                     devCommandStr = Ctable;
                     break;
                 case DeviceType.BeachButler:
-                    devCommandStr = Cbuttler;
+                    devCommandStr = Cbutler;
                     break;
                 case DeviceType.Pronto:
                     devCommandStr = Ceyeball;
@@ -249,11 +249,11 @@ namespace MelmeRo.Utils
             Int32 systemId = configuration.SystemID;
             Boolean old = false;
 
-            String s = "";
+            String nameCommand = "";
             switch (deviceConfiguration.DeviceType)
             {
                 case DeviceType.TableGenie:
-                    s = Ctable + ",";
+                    nameCommand = Ctable + ",";
                     break;
 
                 case DeviceType.BeachButler:
@@ -290,11 +290,11 @@ namespace MelmeRo.Utils
                     {
                         LsiLogger.Trace($"Can't parse version: {version}");
                     }
-                    s = Cbuttler + ",";
+                    nameCommand = Cbutler + ",";
                     break;
 
                 case DeviceType.Pronto:
-                    s = Ceyeball + ",";
+                    nameCommand = Ceyeball + ",";
                     break;
             }
 
@@ -325,13 +325,13 @@ namespace MelmeRo.Utils
                 }
             }
 
-            SendCommand(port, s + StringHelpers.CleanupString(deviceConfiguration.DeviceName));
+            SendCommand(port, nameCommand + StringHelpers.CleanupString(deviceConfiguration.DeviceName));
             // Reading the configuration right after the name is set also drains the device's
             // output. The button retries that follow then start from a clean stream.
             ReadDeviceForCompare(port, deviceConfiguration.DeviceType, 0);
 
             /////////////////////////////////
-            int retryedTimes = 0;
+            int retries = 0;
 
             switch (deviceConfiguration.DeviceType)
             {
@@ -342,8 +342,8 @@ namespace MelmeRo.Utils
                     // GuessMode, which reports a count of 2 when button 2 is the empty one.
                     if (deviceConfiguration.ButtonsCount > 0)
                     {
-                        retryedTimes = 0;
-                        while (retryedTimes < 5)
+                        retries = 0;
+                        while (retries < 5)
                         {
                             SendCommandProgramDevice(port, configuration, deviceConfiguration, 1);
                             DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
@@ -353,12 +353,12 @@ namespace MelmeRo.Utils
                                 // Setting the counter to 5 leaves the retry loop on success. A
                                 // failed comparison is retried up to five times in total before an
                                 // exception is thrown.
-                                retryedTimes = 5;
+                                retries = 5;
                             }
                             else
                             {
-                                retryedTimes++;
-                                if (retryedTimes == 5)
+                                retries++;
+                                if (retries == 5)
                                 {
                                     throw new InvalidOperationException("Could not programmed: button 1");
                                 }
@@ -380,20 +380,20 @@ namespace MelmeRo.Utils
 
                     if (deviceConfiguration.ButtonsCount > 2)
                     {
-                        retryedTimes = 0;
-                        while (retryedTimes < 5)
+                        retries = 0;
+                        while (retries < 5)
                         {
                             SendCommandProgramDevice(port, configuration, deviceConfiguration, 2);
                             DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                             if (programedConfig.Button2Text == deviceConfiguration.Button2Text &&
                                 programedConfig.Button2Pager == deviceConfiguration.Button2Pager)
                             {
-                                retryedTimes = 5;
+                                retries = 5;
                             }
                             else
                             {
-                                retryedTimes++;
-                                if (retryedTimes == 5)
+                                retries++;
+                                if (retries == 5)
                                 {
                                     throw new InvalidOperationException("Could not programmed: button 1");
                                 }
@@ -415,20 +415,20 @@ namespace MelmeRo.Utils
 
                     if (deviceConfiguration.ButtonsCount > 1)
                     {
-                        retryedTimes = 0;
-                        while (retryedTimes < 5)
+                        retries = 0;
+                        while (retries < 5)
                         {
                             SendCommandProgramDevice(port, configuration, deviceConfiguration, 3);
                             DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                             if (programedConfig.Button3Text == deviceConfiguration.Button3Text &&
                                 programedConfig.Button3Pager == deviceConfiguration.Button3Pager)
                             {
-                                retryedTimes = 5;
+                                retries = 5;
                             }
                             else
                             {
-                                retryedTimes++;
-                                if (retryedTimes == 5)
+                                retries++;
+                                if (retries == 5)
                                 {
                                     throw new InvalidOperationException("Could not programmed: button 1");
                                 }
@@ -453,40 +453,40 @@ namespace MelmeRo.Utils
                 case DeviceType.BeachButler:
                     if (deviceConfiguration.TwoButton)
                     {
-                        retryedTimes = 0;
-                        while (retryedTimes < 5)
+                        retries = 0;
+                        while (retries < 5)
                         {
                             SendCommandProgramDevice(port, configuration, deviceConfiguration, 1);
                             DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                             if (programedConfig.Button1Text == deviceConfiguration.Button1Text &&
                                 programedConfig.Button1Pager == deviceConfiguration.Button1Pager)
                             {
-                                retryedTimes = 5;
+                                retries = 5;
                             }
                             else
                             {
-                                retryedTimes++;
-                                if (retryedTimes == 5)
+                                retries++;
+                                if (retries == 5)
                                 {
                                     throw new InvalidOperationException("Could not programmed: button 1");
                                 }
                             }
                         }
 
-                        retryedTimes = 0;
-                        while (retryedTimes < 5)
+                        retries = 0;
+                        while (retries < 5)
                         {
                             SendCommandProgramDevice(port, configuration, deviceConfiguration, 2);
                             DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                             if (programedConfig.Button2Text == deviceConfiguration.Button2Text &&
                                 programedConfig.Button2Pager == deviceConfiguration.Button2Pager)
                             {
-                                retryedTimes = 5;
+                                retries = 5;
                             }
                             else
                             {
-                                retryedTimes++;
-                                if (retryedTimes == 5)
+                                retries++;
+                                if (retries == 5)
                                 {
                                     throw new InvalidOperationException("Could not programmed: button 2");
                                 }
@@ -517,120 +517,120 @@ namespace MelmeRo.Utils
                     break;
 
                 case DeviceType.Pronto:
-                    retryedTimes = 0;
-                    while (retryedTimes < 5)
+                    retries = 0;
+                    while (retries < 5)
                     {
                         SendCommandProgramDevice(port, configuration, deviceConfiguration, 1);
                         DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                         if (programedConfig.Button1Text == deviceConfiguration.Button1Text &&
                             programedConfig.Button1Pager == deviceConfiguration.Button1Pager)
                         {
-                            retryedTimes = 5;
+                            retries = 5;
                         }
                         else
                         {
-                            retryedTimes++;
-                            if (retryedTimes == 5)
+                            retries++;
+                            if (retries == 5)
                             {
                                 throw new InvalidOperationException("Could not programmed: button 2");
                             }
                         }
                     }
 
-                    retryedTimes = 0;
-                    while (retryedTimes < 5)
+                    retries = 0;
+                    while (retries < 5)
                     {
                         SendCommandProgramDevice(port, configuration, deviceConfiguration, 2);
                         DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                         if (programedConfig.Button2Text == deviceConfiguration.Button2Text &&
                             programedConfig.Button2Pager == deviceConfiguration.Button2Pager)
                         {
-                            retryedTimes = 5;
+                            retries = 5;
                         }
                         else
                         {
-                            retryedTimes++;
-                            if (retryedTimes == 5)
+                            retries++;
+                            if (retries == 5)
                             {
                                 throw new InvalidOperationException("Could not programmed: button 2");
                             }
                         }
                     }
 
-                    retryedTimes = 0;
-                    while (retryedTimes < 5)
+                    retries = 0;
+                    while (retries < 5)
                     {
                         SendCommandProgramDevice(port, configuration, deviceConfiguration, 3);
                         DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                         if (programedConfig.Button3Text == deviceConfiguration.Button3Text &&
                             programedConfig.Button3Pager == deviceConfiguration.Button3Pager)
                         {
-                            retryedTimes = 5;
+                            retries = 5;
                         }
                         else
                         {
-                            retryedTimes++;
-                            if (retryedTimes == 5)
+                            retries++;
+                            if (retries == 5)
                             {
                                 throw new InvalidOperationException("Could not programmed: button 2");
                             }
                         }
                     }
 
-                    retryedTimes = 0;
-                    while (retryedTimes < 5)
+                    retries = 0;
+                    while (retries < 5)
                     {
                         SendCommandProgramDevice(port, configuration, deviceConfiguration, 4);
                         DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                         if (programedConfig.Button4Text == deviceConfiguration.Button4Text &&
                             programedConfig.Button4Pager == deviceConfiguration.Button4Pager)
                         {
-                            retryedTimes = 5;
+                            retries = 5;
                         }
                         else
                         {
-                            retryedTimes++;
-                            if (retryedTimes == 5)
+                            retries++;
+                            if (retries == 5)
                             {
                                 throw new InvalidOperationException("Could not programmed: button 2");
                             }
                         }
                     }
 
-                    retryedTimes = 0;
-                    while (retryedTimes < 5)
+                    retries = 0;
+                    while (retries < 5)
                     {
                         SendCommandProgramDevice(port, configuration, deviceConfiguration, 5);
                         DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                         if (programedConfig.Button5Text == deviceConfiguration.Button5Text &&
                             programedConfig.Button5Pager == deviceConfiguration.Button5Pager)
                         {
-                            retryedTimes = 5;
+                            retries = 5;
                         }
                         else
                         {
-                            retryedTimes++;
-                            if (retryedTimes == 5)
+                            retries++;
+                            if (retries == 5)
                             {
                                 throw new InvalidOperationException("Could not programmed: button 2");
                             }
                         }
                     }
 
-                    retryedTimes = 0;
-                    while (retryedTimes < 5)
+                    retries = 0;
+                    while (retries < 5)
                     {
                         SendCommandProgramDevice(port, configuration, deviceConfiguration, 6);
                         DeviceConfiguration programedConfig = ReadDeviceForCompare(port, deviceConfiguration.DeviceType, configuration.SystemID);
                         if (programedConfig.Button6Text == deviceConfiguration.Button6Text &&
                             programedConfig.Button6Pager == deviceConfiguration.Button6Pager)
                         {
-                            retryedTimes = 5;
+                            retries = 5;
                         }
                         else
                         {
-                            retryedTimes++;
-                            if (retryedTimes == 5)
+                            retries++;
+                            if (retries == 5)
                             {
                                 throw new InvalidOperationException("Could not programmed: button 2");
                             }
@@ -656,8 +656,8 @@ namespace MelmeRo.Utils
                     break;
             }
 
-            retryedTimes = 0;
-            while (retryedTimes < 5)
+            retries = 0;
+            while (retries < 5)
             {
                 // Send Command Manager
                 SendCommand(port, String.Format("{0},{1}", Cmanager, CalculateCapCode(systemId, deviceConfiguration.Manager)));
@@ -667,12 +667,12 @@ namespace MelmeRo.Utils
                 // a failed attempt.
                 if (programedConfig.Manager == deviceConfiguration.Manager && programedConfig.Id == deviceConfiguration.Id)
                 {
-                    retryedTimes = 5;
+                    retries = 5;
                 }
                 else
                 {
-                    retryedTimes++;
-                    if (retryedTimes == 5)
+                    retries++;
+                    if (retries == 5)
                     {
                         throw new InvalidOperationException("Could not programmed: manager");
                     }
@@ -688,41 +688,41 @@ namespace MelmeRo.Utils
             LsiLogger.Trace("Reading device...");
             String[] strings = new String[14];
             //read Physical Id
-            Int32 countForAggred = 6; //BeachButler (old style)
+            Int32 lineCount = 6; //BeachButler (old style)
             if (type == DeviceType.TableGenie)
             {
-                countForAggred = 8;
+                lineCount = 8;
             }
 
             if (type == DeviceType.Pronto)
             {
-                countForAggred = 14;
+                lineCount = 14;
             }
 
             StringBuilder logForConfirm = new StringBuilder();
 
             result.DeviceType = type;
-            String[] strings2 = new String[14];
-            Int32[] last = new Int32[7];
+            String[] values = new String[14];
+            Int32[] pagers = new Int32[7];
 
             if (port != null)
             {
                 port.WriteLine(Cuconfig);
                 logForConfirm.AppendLine("In response to CONFIG command device sent:");
 
-                for (Int32 i = 0; i < countForAggred; i++)
+                for (Int32 i = 0; i < lineCount; i++)
                 {
                     strings[i] = port.ReadLine();
                     logForConfirm.AppendLine(strings[i]);
                 }
 
-                Boolean errorInReposne = true;
-                while (errorInReposne)
+                Boolean waitingForStatus = true;
+                while (waitingForStatus)
                 {
                     String msg = port.ReadLine();
                     if (msg.StartsWith(">"))
                     {
-                        errorInReposne = false;
+                        waitingForStatus = false;
                     }
                 }
 
@@ -735,22 +735,22 @@ namespace MelmeRo.Utils
                     for (Int32 i = 0; i < 8; i++)
                     {
                         String[] str = strings[i].Split(new[] { ':' });
-                        strings2[i] = str[1];
+                        values[i] = str[1];
                     }
 
-                    result.DeviceName = strings2[0].Replace("\r", String.Empty);
+                    result.DeviceName = values[0].Replace("\r", String.Empty);
                     String text;
                     AlertMode mode;
-                    GetMessageTextAndMode(strings2[2], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[2], result.DeviceName, out text, out mode);
 
                     result.Button1Text = text;
                     result.Button1Mode = mode;
 
-                    GetMessageTextAndMode(strings2[4], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[4], result.DeviceName, out text, out mode);
                     result.Button2Text = text;
                     result.Button2Mode = mode;
 
-                    GetMessageTextAndMode(strings2[6], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[6], result.DeviceName, out text, out mode);
                     result.Button3Text = text;
                     result.Button3Mode = mode;
 
@@ -758,64 +758,60 @@ namespace MelmeRo.Utils
                     {
                         if (systemId <= 13)
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
                                     // Odd lines hold cap codes, and (i - 1) / 2 maps them to
-                                    // indexes 0 through 3. The fourth one, last[3], is the manager
+                                    // indexes 0 through 3. The fourth one, pagers[3], is the manager
                                     // for TableGenie.
-                                    last[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
+                                    pagers[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
                         else
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res) % 10000) / 8;
+                                    pagers[(i - 1) / 2] = ((res) % 10000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
                     }
 
-                    ParseButtons(result, last, type);
-                    result.Manager = last[3];
+                    ParseButtons(result, pagers, type);
+                    result.Manager = pagers[3];
                     GuessMode(result);
                     break;
 
                 case DeviceType.BeachButler:
                     Boolean found = false;
                     Int32 k = 0;
-                    String[] strings3 = strings;
-                    for (Int32 i = 0; i < countForAggred; i++)
+                    for (Int32 i = 0; i < lineCount; i++)
                     {
                         // BeachButler output may contain lines before the BUTLER line. Fields are
-                        // shifted so that index 0 is the name line. The array is overwritten in
-                        // place because strings3 refers to the same array.
-                        if (!found && !String.IsNullOrEmpty(strings[i]) && strings[i].StartsWith(Cbuttler))
+                        // shifted so that index 0 is the name line, overwriting the array in place.
+                        if (!found && !String.IsNullOrEmpty(strings[i]) && strings[i].StartsWith(Cbutler))
                         {
                             found = true;
                         }
                         if (found)
                         {
                             String[] str = strings[i].Split(new[] { ':' });
-                            strings3[k] = str[1].Replace("\r", String.Empty);
+                            strings[k] = str[1].Replace("\r", String.Empty);
                             k++;
                         }
                     }
-
-                    strings = strings3;
 
                     result.DeviceName = strings[0].Replace("\r", String.Empty);
                     result.Manager = ParsePager(strings[5], systemId);
@@ -870,69 +866,69 @@ namespace MelmeRo.Utils
                     for (Int32 i = 0; i < 14; i++)
                     {
                         String[] str = strings[i].Split(new[] { ':' });
-                        strings2[i] = str[1];
+                        values[i] = str[1];
                     }
-                    result.DeviceName = strings2[0].Replace("\r", String.Empty);
-                    GetMessageTextAndMode(strings2[2], result.DeviceName, out text, out mode);
+                    result.DeviceName = values[0].Replace("\r", String.Empty);
+                    GetMessageTextAndMode(values[2], result.DeviceName, out text, out mode);
 
                     result.Button1Text = text;
                     result.Button1Mode = mode;
-                    GetMessageTextAndMode(strings2[4], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[4], result.DeviceName, out text, out mode);
 
                     result.Button2Text = text;
                     result.Button2Mode = mode;
-                    GetMessageTextAndMode(strings2[6], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[6], result.DeviceName, out text, out mode);
 
                     result.Button3Text = text;
                     result.Button3Mode = mode;
-                    GetMessageTextAndMode(strings2[8], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[8], result.DeviceName, out text, out mode);
 
                     result.Button4Text = text;
                     result.Button4Mode = mode;
-                    GetMessageTextAndMode(strings2[10], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[10], result.DeviceName, out text, out mode);
 
                     result.Button5Text = text;
                     result.Button5Mode = mode;
-                    GetMessageTextAndMode(strings2[12], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[12], result.DeviceName, out text, out mode);
 
                     result.Button6Text = text;
                     result.Button6Mode = mode;
 
-                    // For Pronto the seven cap-code lines map to last[0] through last[6], and
-                    // last[6] is the manager.
+                    // For Pronto the seven cap-code lines map to pagers[0] through pagers[6], and
+                    // pagers[6] is the manager.
                     for (Int32 i = 1; i < 14; i += 2)
                     {
                         if (systemId <= 13)
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
+                                    pagers[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
                         else
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res) % 10000) / 8;
+                                    pagers[(i - 1) / 2] = ((res) % 10000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
                     }
-                    ParseButtons(result, last, type);
-                    result.Manager = last[6];
+                    ParseButtons(result, pagers, type);
+                    result.Manager = pagers[6];
                     result.ButtonsCount = 6;
                     break;
             }
@@ -942,30 +938,30 @@ namespace MelmeRo.Utils
 
         private static byte[] CreateProntoBeepCommand(BeepEnum beepType)
         {
-            byte beepTypeByteAry = 0x00;
-            byte beepValueByteAry = 0xE3;
+            byte beepTypeByte = 0x00;
+            byte beepValueByte = 0xE3;
 
             if (beepType == BeepEnum.Standard)
             {
-                beepTypeByteAry = 0x01;
-                beepValueByteAry = 0xE4;
+                beepTypeByte = 0x01;
+                beepValueByte = 0xE4;
             }
             else if (beepType == BeepEnum.Reminder)
             {
-                beepTypeByteAry = 0x02;
-                beepValueByteAry = 0xE5;
+                beepTypeByte = 0x02;
+                beepValueByte = 0xE5;
             }
             else if (beepType == BeepEnum.Urgent)
             {
-                beepTypeByteAry = 0x03;
-                beepValueByteAry = 0xE6;
+                beepTypeByte = 0x03;
+                beepValueByte = 0xE6;
             }
 
             byte[] command = {
                 0xA7,   // AA
                 0x3C,   // BB
-                beepTypeByteAry,
-                beepValueByteAry,
+                beepTypeByte,
+                beepValueByte,
                 0x00
             };
 
@@ -1226,7 +1222,7 @@ namespace MelmeRo.Utils
             {
                 try
                 {
-                    SendCommand(selectedPort, Cbuttler);
+                    SendCommand(selectedPort, Cbutler);
                     return DeviceType.BeachButler;
                 }
                 catch (InvalidOperationException)
@@ -1257,7 +1253,7 @@ namespace MelmeRo.Utils
 
         private static String ReadVersion(SerialPort port)
         {
-            String Version = String.Empty;
+            String version = String.Empty;
             LsiLogger.Trace("Reading version of device...");
 
             if (port != null)
@@ -1271,65 +1267,65 @@ namespace MelmeRo.Utils
                     str = port.ReadLine();
                     if (str.StartsWith("Version:"))
                     {
-                        Version = str.Split(':')[1].Replace("\r", String.Empty);
-                        LsiLogger.Trace("Version found:" + Version);
+                        version = str.Split(':')[1].Replace("\r", String.Empty);
+                        LsiLogger.Trace("Version found:" + version);
                         break;
                     }
                 }
             }
 
-            return Version;
+            return version;
         }
 
         /// <summary>
         /// Reads the device configuration from the given port twice and checks that both responses match.
         /// </summary>
         // ReSharper disable MethodTooLong
-        private static DeviceConfiguration ReadDevice(String portNumber, DeviceConfiguration result, DeviceType pDeviceType, Int32 systemId)
+        private static DeviceConfiguration ReadDevice(String portNumber, DeviceConfiguration result, DeviceType deviceType, Int32 systemId)
         // ReSharper restore MethodTooLong
         {
             result = result ?? new DeviceConfiguration();
             LsiLogger.Trace("Reading device...");
             String[] strings = new String[14];
             //read Physical Id
-            Int32 countForAggred = 6; //BeachButler (old style)
-            if (pDeviceType == DeviceType.TableGenie)
+            Int32 lineCount = 6; //BeachButler (old style)
+            if (deviceType == DeviceType.TableGenie)
             {
-                countForAggred = 8;
+                lineCount = 8;
             }
 
-            if (pDeviceType == DeviceType.Pronto)
+            if (deviceType == DeviceType.Pronto)
             {
-                countForAggred = 14;
+                lineCount = 14;
             }
 
             StringBuilder logForConfirm = new StringBuilder();
 
-            result.DeviceType = pDeviceType;
-            String[] strings2 = new String[14];
-            Int32[] last = new Int32[7];
+            result.DeviceType = deviceType;
+            String[] values = new String[14];
+            Int32[] pagers = new Int32[7];
             using (SerialPort port = SerialPortHelper.CreateAndOpenSerialPort(portNumber))
                 if (port != null)
                 {
                     port.WriteLine(Cuconfig);
                     logForConfirm.AppendLine("In first response to CONFIG command device sent:");
 
-                    for (Int32 i = 0; i < countForAggred; i++)
+                    for (Int32 i = 0; i < lineCount; i++)
                     {
                         strings[i] = port.ReadLine();
                         logForConfirm.AppendLine(strings[i]);
                     }
 
-                    Boolean errorInFritsReposne = true;
+                    Boolean waitingForStatus = true;
                     // After the expected lines, the loop skips everything up to the prompt line
                     // starting with '>'. This keeps leftover output from mixing into the second
                     // read.
-                    while (errorInFritsReposne)
+                    while (waitingForStatus)
                     {
                         String msg = port.ReadLine();
                         if (msg.StartsWith(">"))
                         {
-                            errorInFritsReposne = false;
+                            waitingForStatus = false;
                         }
                     }
 
@@ -1340,7 +1336,7 @@ namespace MelmeRo.Utils
                     port.WriteLine(Cuconfig);
                     logForConfirm.AppendLine("In second response to CONFIG command device sent:");
 
-                    for (Int32 i = 0; i < countForAggred; i++)
+                    for (Int32 i = 0; i < lineCount; i++)
                     {
                         String s = port.ReadLine();
                         logForConfirm.AppendLine(s);
@@ -1358,28 +1354,28 @@ namespace MelmeRo.Utils
                     LsiLogger.Trace(logForConfirm.ToString());
                 }
 
-            switch (pDeviceType)
+            switch (deviceType)
             {
                 case DeviceType.TableGenie:
                     for (Int32 i = 0; i < 8; i++)
                     {
-                        String[] strings1 = strings[i].Split(new[] { ':' });
-                        strings2[i] = strings1[1];
+                        String[] parts = strings[i].Split(new[] { ':' });
+                        values[i] = parts[1];
                     }
 
-                    result.DeviceName = strings2[0].Replace("\r", String.Empty);
+                    result.DeviceName = values[0].Replace("\r", String.Empty);
                     String text;
                     AlertMode mode;
-                    GetMessageTextAndMode(strings2[2], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[2], result.DeviceName, out text, out mode);
 
                     result.Button1Text = text;
                     result.Button1Mode = mode;
 
-                    GetMessageTextAndMode(strings2[4], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[4], result.DeviceName, out text, out mode);
                     result.Button2Text = text;
                     result.Button2Mode = mode;
 
-                    GetMessageTextAndMode(strings2[6], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[6], result.DeviceName, out text, out mode);
                     result.Button3Text = text;
                     result.Button3Mode = mode;
 
@@ -1388,38 +1384,38 @@ namespace MelmeRo.Utils
                     {
                         if (systemId <= 13)
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
+                                    pagers[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
 
-                                LsiLogger.Trace("Reading last[" + ((i - 1) / 2) + "] = " + last[(i - 1) / 2] + " successful");
+                                LsiLogger.Trace("Reading last[" + ((i - 1) / 2) + "] = " + pagers[(i - 1) / 2] + " successful");
                             }
                         }
                         else
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res) % 10000) / 8;
+                                    pagers[(i - 1) / 2] = ((res) % 10000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
                     }
 
-                    ParseButtons(result, last, pDeviceType);
-                    result.Manager = last[3];
+                    ParseButtons(result, pagers, deviceType);
+                    result.Manager = pagers[3];
                     LsiLogger.Trace("Reading step with Table Genie Manager successful");
                     GuessMode(result);
                     LsiLogger.Trace("Reading step with Table Genie Buttons count successful");
@@ -1428,25 +1424,21 @@ namespace MelmeRo.Utils
                 case DeviceType.BeachButler:
                     Boolean found = false;
                     Int32 k = 0;
-                    String[] strings3 = strings;
-                    for (Int32 i = 0; i < countForAggred; i++)
+                    for (Int32 i = 0; i < lineCount; i++)
                     {
                         // BeachButler output may contain lines before the BUTLER line. Fields are
-                        // shifted so that index 0 is the name line. The array is overwritten in
-                        // place because strings3 refers to the same array.
-                        if (!found && !String.IsNullOrEmpty(strings[i]) && strings[i].StartsWith(Cbuttler))
+                        // shifted so that index 0 is the name line, overwriting the array in place.
+                        if (!found && !String.IsNullOrEmpty(strings[i]) && strings[i].StartsWith(Cbutler))
                         {
                             found = true;
                         }
                         if (found)
                         {
-                            String[] strings1 = strings[i].Split(new[] { ':' });
-                            strings3[k] = strings1[1].Replace("\r", String.Empty);
+                            String[] parts = strings[i].Split(new[] { ':' });
+                            strings[k] = parts[1].Replace("\r", String.Empty);
                             k++;
                         }
                     }
-
-                    strings = strings3;
 
                     result.DeviceName = strings[0].Replace("\r", String.Empty);
                     LsiLogger.Trace("Reading step with Beach Butler device name successful");
@@ -1506,33 +1498,33 @@ namespace MelmeRo.Utils
                 case DeviceType.Pronto:
                     for (Int32 i = 0; i < 14; i++)
                     {
-                        String[] strings1 = strings[i].Split(new[] { ':' });
-                        strings2[i] = strings1[1];
+                        String[] parts = strings[i].Split(new[] { ':' });
+                        values[i] = parts[1];
                     }
 
                     LsiLogger.Trace("Reading step with EyeBall reading data from device successful");
-                    result.DeviceName = strings2[0].Replace("\r", String.Empty);
-                    GetMessageTextAndMode(strings2[2], result.DeviceName, out text, out mode);
+                    result.DeviceName = values[0].Replace("\r", String.Empty);
+                    GetMessageTextAndMode(values[2], result.DeviceName, out text, out mode);
 
                     result.Button1Text = text;
                     result.Button1Mode = mode;
-                    GetMessageTextAndMode(strings2[4], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[4], result.DeviceName, out text, out mode);
 
                     result.Button2Text = text;
                     result.Button2Mode = mode;
-                    GetMessageTextAndMode(strings2[6], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[6], result.DeviceName, out text, out mode);
 
                     result.Button3Text = text;
                     result.Button3Mode = mode;
-                    GetMessageTextAndMode(strings2[8], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[8], result.DeviceName, out text, out mode);
 
                     result.Button4Text = text;
                     result.Button4Mode = mode;
-                    GetMessageTextAndMode(strings2[10], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[10], result.DeviceName, out text, out mode);
 
                     result.Button5Text = text;
                     result.Button5Mode = mode;
-                    GetMessageTextAndMode(strings2[12], result.DeviceName, out text, out mode);
+                    GetMessageTextAndMode(values[12], result.DeviceName, out text, out mode);
 
                     result.Button6Text = text;
                     result.Button6Mode = mode;
@@ -1542,40 +1534,40 @@ namespace MelmeRo.Utils
                     {
                         if (systemId <= 13)
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
+                                    pagers[(i - 1) / 2] = ((res - 700000) % 100000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
                         else
                         {
-                            if (Int32.TryParse(strings2[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
+                            if (Int32.TryParse(values[i], NumberStyles.Integer, CultureInfo.InvariantCulture, out int res))
                             {
                                 if (res > 0)
                                 {
-                                    last[(i - 1) / 2] = ((res) % 10000) / 8;
+                                    pagers[(i - 1) / 2] = ((res) % 10000) / 8;
                                 }
                                 else
                                 {
-                                    last[(i - 1) / 2] = -1;
+                                    pagers[(i - 1) / 2] = -1;
                                 }
                             }
                         }
 
-                        LsiLogger.Trace("Reading last[" + ((i - 1) / 2) + "] = " + last[(i - 1) / 2] + " successful");
+                        LsiLogger.Trace("Reading last[" + ((i - 1) / 2) + "] = " + pagers[(i - 1) / 2] + " successful");
                     }
 
                     LsiLogger.Trace("Reading step with EyeBall setting table 'last' successful");
-                    ParseButtons(result, last, pDeviceType);
+                    ParseButtons(result, pagers, deviceType);
                     LsiLogger.Trace("Reading step with EyeBall parse buttons pager successful");
-                    result.Manager = last[6];
+                    result.Manager = pagers[6];
                     LsiLogger.Trace("Reading step with EyeBall Manager successful");
                     result.ButtonsCount = 6;
                     break;
@@ -1688,7 +1680,7 @@ namespace MelmeRo.Utils
         }
 
         // ReSharper disable MethodTooLong
-        private static void ParseButtons(DeviceConfiguration result, Int32[] last, DeviceType pDeviceType)
+        private static void ParseButtons(DeviceConfiguration result, Int32[] pagers, DeviceType deviceType)
         // ReSharper restore MethodTooLong
         {
             // A pager of 0 together with text shaped like "[NN]rest" is how a group-paged button
@@ -1696,7 +1688,7 @@ namespace MelmeRo.Utils
             // pager of 0 without that shape means an empty button, and a negative pager is
             // normalised to pager 0 with no text.
             var regex = new Regex(@"^\[(\d+)\](.*)$");
-            result.Button1Pager = last[0];
+            result.Button1Pager = pagers[0];
             if (result.Button1Pager == 0)
             {
                 Match match = regex.Match(result.Button1Text);
@@ -1719,7 +1711,7 @@ namespace MelmeRo.Utils
                 result.Button1Text = String.Empty;
             }
 
-            result.Button2Pager = last[1];
+            result.Button2Pager = pagers[1];
             if (result.Button2Pager == 0)
             {
                 Match match = regex.Match(result.Button2Text);
@@ -1742,7 +1734,7 @@ namespace MelmeRo.Utils
                 result.Button2Text = String.Empty;
             }
 
-            result.Button3Pager = last[2];
+            result.Button3Pager = pagers[2];
             if (result.Button3Pager == 0)
             {
                 Match match = regex.Match(result.Button3Text);
@@ -1765,9 +1757,9 @@ namespace MelmeRo.Utils
                 result.Button3Text = String.Empty;
             }
 
-            if (pDeviceType == DeviceType.Pronto)
+            if (deviceType == DeviceType.Pronto)
             {
-                result.Button4Pager = last[3];
+                result.Button4Pager = pagers[3];
                 if (result.Button4Pager == 0)
                 {
                     Match match = regex.Match(result.Button4Text);
@@ -1790,7 +1782,7 @@ namespace MelmeRo.Utils
                     result.Button4Text = String.Empty;
                 }
 
-                result.Button5Pager = last[4];
+                result.Button5Pager = pagers[4];
                 if (result.Button5Pager == 0)
                 {
                     Match match = regex.Match(result.Button5Text);
@@ -1813,7 +1805,7 @@ namespace MelmeRo.Utils
                     result.Button5Text = String.Empty;
                 }
 
-                result.Button6Pager = last[5];
+                result.Button6Pager = pagers[5];
                 if (result.Button6Pager == 0)
                 {
                     Match match = regex.Match(result.Button6Text);
@@ -1957,9 +1949,9 @@ namespace MelmeRo.Utils
             port.WriteLine(command);
             // For CONFIG the method reads up to the ">0" prompt. For any other command it reads
             // one line.
-            String messagesSB = String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 ? port.ReadLine() : port.ReadTo(">0");
+            String answer = String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 ? port.ReadLine() : port.ReadTo(">0");
 
-            if (String.IsNullOrEmpty(messagesSB))
+            if (String.IsNullOrEmpty(answer))
             {
                 LsiLogger.Error(String.Format(CultureInfo.InvariantCulture, "Error while programming with command : {0}. Device returned null message", command));
                 return;
@@ -1967,18 +1959,18 @@ namespace MelmeRo.Utils
 
             // The acknowledgement "cc 100000" is followed by two more lines, which are read and
             // logged; any other reply must be the status ">0".
-            if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 && String.Compare(messagesSB.Trim(), "cc 100000", StringComparison.OrdinalIgnoreCase) == 0)
+            if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 && String.Compare(answer.Trim(), "cc 100000", StringComparison.OrdinalIgnoreCase) == 0)
             {
-                String s = port.ReadLine();
-                LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "d : {0}", s));
-                String y = port.ReadLine();
-                LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "e : {0}", y));
+                String secondLine = port.ReadLine();
+                LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "d : {0}", secondLine));
+                String thirdLine = port.ReadLine();
+                LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "e : {0}", thirdLine));
                 return;
             }
-            if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 && String.Compare(messagesSB.Trim(), ">0", StringComparison.OrdinalIgnoreCase) != 0)
+            if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0 && String.Compare(answer.Trim(), ">0", StringComparison.OrdinalIgnoreCase) != 0)
             {
-                LsiLogger.Error(String.Format(CultureInfo.InvariantCulture, "Error while programming with command : {0}. Device returned message : {1}", command, messagesSB));
-                throw new InvalidOperationException(String.Format(CultureInfo.InvariantCulture, "Command: {0}; returned: {1}", command, messagesSB));
+                LsiLogger.Error(String.Format(CultureInfo.InvariantCulture, "Error while programming with command : {0}. Device returned message : {1}", command, answer));
+                throw new InvalidOperationException(String.Format(CultureInfo.InvariantCulture, "Command: {0}; returned: {1}", command, answer));
             }
 
             if (String.Compare(command, Cconfig, StringComparison.OrdinalIgnoreCase) != 0)
@@ -1987,7 +1979,7 @@ namespace MelmeRo.Utils
             }
             else
             {
-                LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "Response for CONFIG command : {0}{0}{1}", Environment.NewLine, messagesSB));
+                LsiLogger.Trace(String.Format(CultureInfo.InvariantCulture, "Response for CONFIG command : {0}{0}{1}", Environment.NewLine, answer));
             }
 
         }
