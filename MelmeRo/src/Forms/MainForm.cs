@@ -210,7 +210,7 @@ namespace MelmeRo.Forms
             Language selectedLang = null;
             if(!String.IsNullOrEmpty(Settings.Default.SelectedLanguage))
             {
-                selectedLang = FindLangauge(Settings.Default.SelectedLanguage);
+                selectedLang = FindLanguage(Settings.Default.SelectedLanguage);
                 if(selectedLang != null)
                 {
                     // The culture is set before InitializeComponent so the designer resources load
@@ -221,14 +221,14 @@ namespace MelmeRo.Forms
             else
             {
                 //Try select language for current culture
-                selectedLang = FindLangauge(Thread.CurrentThread.CurrentUICulture.Name);
+                selectedLang = FindLanguage(Thread.CurrentThread.CurrentUICulture.Name);
 
                 // When the system UI culture matches a configured language it is already current,
                 // so only the en-US fallback needs applying. If neither is configured, the system
                 // culture stays and selectedLang remains null.
                 if(selectedLang == null)
                 {
-                    selectedLang = FindLangauge("en-US");
+                    selectedLang = FindLanguage("en-US");
 
                     if(selectedLang != null)
                     {
@@ -276,7 +276,7 @@ namespace MelmeRo.Forms
         #endregion
 
         /// <summary>
-        /// Finds the langauge.
+        /// Finds the language.
         /// </summary>
         /// <param name="symbol">
         /// The symbol.
@@ -284,7 +284,7 @@ namespace MelmeRo.Forms
         /// <returns>
         /// The <see cref="Language"/>.
         /// </returns>
-        private static Language FindLangauge(String symbol)
+        private static Language FindLanguage(String symbol)
         {
             var section = MelmeRoSection.Section;
             // Returns null when the configuration section is missing or lists no languages.
@@ -482,7 +482,7 @@ namespace MelmeRo.Forms
             {
                 // Disposing in finally releases the dialog even if ShowDialog throws, as a using
                 // block would.
-                if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                if (editTableConfigurationForm != null) editTableConfigurationForm.Dispose();
             }
             // The grid is reloaded after the dialog closes, whatever its result, so changes made
             // to Config are shown.
@@ -625,8 +625,7 @@ namespace MelmeRo.Forms
 
             // Reselects the stored device after the language change so the device tabs and hints
             // follow it again. This runs even when the item's Tag is not a Language.
-            var device = new Device(Settings.Default.SelectedDevice);
-            SelectDevice(device);
+            SelectDevice(new Device(Settings.Default.SelectedDevice));
         }
 
         /// <summary>
@@ -649,7 +648,7 @@ namespace MelmeRo.Forms
             }
             finally
             {
-                if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                if (editTableConfigurationForm != null) editTableConfigurationForm.Dispose();
             }
             ReloadData();
         }
@@ -670,7 +669,7 @@ namespace MelmeRo.Forms
             }
             finally
             {
-                if (operationForm != null) ((IDisposable)operationForm).Dispose();
+                if (operationForm != null) operationForm.Dispose();
             }
         }
 
@@ -707,35 +706,35 @@ namespace MelmeRo.Forms
                         }
                         finally
                         {
-                            if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                            if (editTableConfigurationForm != null) editTableConfigurationForm.Dispose();
                         }
                     }
 
                     if(operationForm.DeviceConfig.DeviceType == DeviceType.BeachButler)
                     {
-                        var editTableConfigurationForm =
+                        var editBeachButlerConfigurationForm =
                             new EditBeachButlerConfigurationForm(operationForm.Config, operationForm.DeviceConfig, true, false) { StartPosition = FormStartPosition.CenterParent };
                         try
                         {
-                            editTableConfigurationForm.ShowDialog(this);
+                            editBeachButlerConfigurationForm.ShowDialog(this);
                         }
                         finally
                         {
-                            if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                            if (editBeachButlerConfigurationForm != null) editBeachButlerConfigurationForm.Dispose();
                         }
                     }
 
                     if (operationForm.DeviceConfig.DeviceType == DeviceType.Pronto)
                     {
-                        var editTableConfigurationForm =
+                        var editProntoConfigurationForm =
                             new EditProntoConfigurationForm(operationForm.Config, operationForm.DeviceConfig, true, false) { StartPosition = FormStartPosition.CenterParent };
                         try
                         {
-                            editTableConfigurationForm.ShowDialog(this);
+                            editProntoConfigurationForm.ShowDialog(this);
                         }
                         finally
                         {
-                            if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                            if (editProntoConfigurationForm != null) editProntoConfigurationForm.Dispose();
                         }
                     }
                 }
@@ -812,7 +811,7 @@ namespace MelmeRo.Forms
             this.languageDropDownButton.Visible = true;
             this.languageDropDownButton.DropDownControl = root;
 
-            var currLang = FindLangauge(Thread.CurrentThread.CurrentUICulture.Name);
+            var currLang = FindLanguage(Thread.CurrentThread.CurrentUICulture.Name);
             if(currLang != null)
             {
                 this.languageDropDownButton.Text = currLang.Name;
@@ -837,8 +836,7 @@ namespace MelmeRo.Forms
             this._CurrentDeviceDropDownButton.DropDownControl = root;
 
             // Applies the stored device type. SelectDevice saves it back unchanged.
-            var selectedDeviceType = new Device(Settings.Default.SelectedDevice);
-            SelectDevice(selectedDeviceType);
+            SelectDevice(new Device(Settings.Default.SelectedDevice));
         }
 
         private void MakeSelectionDevice(object sender, EventArgs e)
@@ -872,8 +870,7 @@ namespace MelmeRo.Forms
             // Hide the pages of the stored type first, then show the new type's pages. In the
             // reverse order, picking the type that is already stored would show its pages and then
             // hide them. In this order a repeated selection ends with its pages visible.
-            var prevDeviceType = new Device(Settings.Default.SelectedDevice);
-            this.SetDeviceSelection(prevDeviceType, null); //hide pages for previos device type
+            this.SetDeviceSelection(new Device(Settings.Default.SelectedDevice), null); //hide pages for previos device type
             this.SetDeviceSelection(device, currentSelectedTabIndex);
 
             // The pager programming tab is hidden for the beach and Pronto types and shown for
@@ -899,10 +896,10 @@ namespace MelmeRo.Forms
             // for the previous type, hides them. A tab switch happens only when showing and the
             // remembered tab is not the global configuration tab, so a user on that tab stays
             // there. The value compared is the page's TabIndex property, not its position in Tabs.
-            var batch = tabIndex != null;
+            var show = tabIndex != null;
 
             //check if we should select any appropriate tab
-            var callTabChanging = batch && tabIndex != this.GlobalConfigurationTab.TabIndex;
+            var selectDeviceTab = show && tabIndex != this.GlobalConfigurationTab.TabIndex;
 
             // This checkbox is hidden on every call, and no case below shows it again.
             this.globalConfigControl.RepressCancelCbx.Visible = false;
@@ -911,29 +908,29 @@ namespace MelmeRo.Forms
             switch(device.DeviceType)
             {
                 case DeviceType.TableGenie:
-                    this.TableConfigurationTab.PageVisible = batch;
-                    this.globalConfigControl.LabelHintTableGenie.Visible = batch;
-                    if(callTabChanging)
+                    this.TableConfigurationTab.PageVisible = show;
+                    this.globalConfigControl.LabelHintTableGenie.Visible = show;
+                    if(selectDeviceTab)
                     {
                         this.Tabs.SelectedTabPage = this.TableConfigurationTab;
                     }
                     break;
                 case DeviceType.BeachButler:
-                    this.BeachButlerTab.PageVisible = batch;
-                    this.globalConfigControl.BeachButlerConfigContainer.Visible = batch;
-                    this.globalConfigControl.labelHintBeachButler.Visible = batch;
-                    if(callTabChanging)
+                    this.BeachButlerTab.PageVisible = show;
+                    this.globalConfigControl.BeachButlerConfigContainer.Visible = show;
+                    this.globalConfigControl.labelHintBeachButler.Visible = show;
+                    if(selectDeviceTab)
                     {
                         this.Tabs.SelectedTabPage = this.BeachButlerTab;
                     }
                     break;
                 case DeviceType.Pronto:
-                    this.ProntoConfigurationTab.PageVisible = batch;
-                    this.globalConfigControl.ProntoConfigContainer.Visible = batch;
+                    this.ProntoConfigurationTab.PageVisible = show;
+                    this.globalConfigControl.ProntoConfigContainer.Visible = show;
                     // The Pronto case hides the table hint whether it is showing or hiding its own
                     // pages.
                     this.globalConfigControl.LabelHintTableGenie.Visible = false;
-                    if (callTabChanging)
+                    if (selectDeviceTab)
                     {
                         this.Tabs.SelectedTabPage = this.ProntoConfigurationTab;
                     }
@@ -969,14 +966,14 @@ namespace MelmeRo.Forms
             {
                 throw new InvalidOperationException(ExceptionMessage);
             }
-            var editTableConfigurationForm = new EditBeachButlerConfigurationForm(this.Config, row, false, true) { StartPosition = FormStartPosition.CenterParent };
+            var editBeachButlerConfigurationForm = new EditBeachButlerConfigurationForm(this.Config, row, false, true) { StartPosition = FormStartPosition.CenterParent };
             try
             {
-                editTableConfigurationForm.ShowDialog(this);
+                editBeachButlerConfigurationForm.ShowDialog(this);
             }
             finally
             {
-                if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                if (editBeachButlerConfigurationForm != null) editBeachButlerConfigurationForm.Dispose();
             }
             this.ReloadData();
         }
@@ -992,14 +989,14 @@ namespace MelmeRo.Forms
             {
                 throw new InvalidOperationException(ExceptionMessage);
             }
-            var editTableConfigurationForm = new EditProntoConfigurationForm(this.Config, row, false, true) { StartPosition = FormStartPosition.CenterParent };
+            var editProntoConfigurationForm = new EditProntoConfigurationForm(this.Config, row, false, true) { StartPosition = FormStartPosition.CenterParent };
             try
             {
-                editTableConfigurationForm.ShowDialog(this);
+                editProntoConfigurationForm.ShowDialog(this);
             }
             finally
             {
-                if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                if (editProntoConfigurationForm != null) editProntoConfigurationForm.Dispose();
             }
             this.ReloadData();
         }
@@ -1008,30 +1005,30 @@ namespace MelmeRo.Forms
         {
             // A new beach entry is created through its edit form, and the grid is reloaded
             // afterwards.
-            var editTableConfigurationForm = new EditBeachButlerConfigurationForm(this.Config, false) { StartPosition = FormStartPosition.CenterParent };
+            var editBeachButlerConfigurationForm = new EditBeachButlerConfigurationForm(this.Config, false) { StartPosition = FormStartPosition.CenterParent };
             try
             {
-                editTableConfigurationForm.ShowDialog(this);
+                editBeachButlerConfigurationForm.ShowDialog(this);
             }
             finally
             {
-                if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                if (editBeachButlerConfigurationForm != null) editBeachButlerConfigurationForm.Dispose();
             }
             ReloadData();
         }
 
-        private void NewEyeBallConfiguratioButton_Click(Object sender, EventArgs e)
+        private void NewEyeBallConfigurationButton_Click(Object sender, EventArgs e)
         {
             // A new Pronto entry is created through its edit form, which takes only the
             // configuration.
-            var editTableConfigurationForm = new EditProntoConfigurationForm(this.Config) { StartPosition = FormStartPosition.CenterParent };
+            var editProntoConfigurationForm = new EditProntoConfigurationForm(this.Config) { StartPosition = FormStartPosition.CenterParent };
             try
             {
-                editTableConfigurationForm.ShowDialog(this);
+                editProntoConfigurationForm.ShowDialog(this);
             }
             finally
             {
-                if (editTableConfigurationForm != null) ((IDisposable)editTableConfigurationForm).Dispose();
+                if (editProntoConfigurationForm != null) editProntoConfigurationForm.Dispose();
             }
             ReloadData();
         }
@@ -1099,7 +1096,7 @@ namespace MelmeRo.Forms
             }
             finally
             {
-                if (operationForm != null) ((IDisposable)operationForm).Dispose();
+                if (operationForm != null) operationForm.Dispose();
             }
         }
 
@@ -1120,7 +1117,7 @@ namespace MelmeRo.Forms
             }
             finally
             {
-                if (operationForm != null) ((IDisposable)operationForm).Dispose();
+                if (operationForm != null) operationForm.Dispose();
             }
         }
 
@@ -2401,7 +2398,7 @@ namespace MelmeRo.Forms
             this.NewEyeBallConfigurationButton.Image = global::MelmeRo.Properties.Resources.NewDocument;
             resources.ApplyResources(this.NewEyeBallConfigurationButton, "NewEyeBallConfigurationButton");
             this.NewEyeBallConfigurationButton.Name = "NewEyeBallConfigurationButton";
-            this.NewEyeBallConfigurationButton.Click += new System.EventHandler(this.NewEyeBallConfiguratioButton_Click);
+            this.NewEyeBallConfigurationButton.Click += new System.EventHandler(this.NewEyeBallConfigurationButton_Click);
             // 
             // BeachButlerTab
             // 
