@@ -73,17 +73,17 @@ namespace MelmeRo.Forms
         }
 
         /// <summary>
-        /// If re is false, the form edits a copy of newTable and keeps the original in oldTable
-        /// until save. Only then is Delete shown. If re is true (a device just read), newTable is
+        /// If readingDevice is false, the form edits a copy of newTable and keeps the original in oldTable
+        /// until save. Only then is Delete shown. If readingDevice is true (a device just read), newTable is
         /// edited directly and no original is kept.
         /// </summary>
-        internal EditBeachButlerConfigurationForm(Configuration config, DeviceConfiguration newTable, bool re, bool editingExisting)
+        internal EditBeachButlerConfigurationForm(Configuration config, DeviceConfiguration newTable, bool readingDevice, bool editingExisting)
         {
             this.editingExisting = editingExisting;
             this.config = config;
             this.InitializeComponent();
             this.firstButtonText = this.labelButton1.Text;
-            if (!re)
+            if (!readingDevice)
             {
                 this.oldTable = newTable;
                 this.table = new DeviceConfiguration(newTable);
@@ -132,13 +132,13 @@ namespace MelmeRo.Forms
 
             if (deviceIndex >= 0)
             {
-                DialogResult sv = MessageBox.Show(this,
+                DialogResult answer = MessageBox.Show(this,
                                                 string.Format(CultureInfo.InvariantCulture, Resources.OverwriteTableTitle, table.DeviceName),
                                                 Resources.ConfirmTitle,
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Question,
                                                 MessageBoxDefaultButton.Button2);
-                if (sv == DialogResult.Yes)
+                if (answer == DialogResult.Yes)
                 {
                     // With editingExisting the clashing entry is removed. Otherwise it is replaced
                     // in place by table, and the Add further down is skipped through
@@ -201,13 +201,13 @@ namespace MelmeRo.Forms
 
             if (deviceIndex >= 0)
             {
-                DialogResult sv = MessageBox.Show(this,
+                DialogResult answer = MessageBox.Show(this,
                                                 string.Format(CultureInfo.InvariantCulture, Resources.OverwriteTableTitle, table.DeviceName),
                                                 Resources.ConfirmTitle,
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Question,
                                                 MessageBoxDefaultButton.Button2);
-                if (sv == DialogResult.Yes)
+                if (answer == DialogResult.Yes)
                 {
                     this.config.BeachButlerPagers[deviceIndex] = this.table;
                     deviceOverwritten = true;
@@ -250,7 +250,7 @@ namespace MelmeRo.Forms
             {
                 return MessageHelper.ShowMessageError(this, Resources.InvalidManagerWhenGroupPageEnabled);
             }
-            if (!EditProntoConfigurationForm.ParseReturn(this, this.textPager1, this.textButton1))
+            if (!EditProntoConfigurationForm.CheckPagerAndMessage(this, this.textPager1, this.textButton1))
             {
                 return false;
             }
@@ -259,7 +259,7 @@ namespace MelmeRo.Forms
             {
                 return true;
             }
-            return EditProntoConfigurationForm.ParseReturn(this, this.textPager2, this.textButton2);
+            return EditProntoConfigurationForm.CheckPagerAndMessage(this, this.textPager2, this.textButton2);
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace MelmeRo.Forms
             this.pictureBox1.Image = this.checkTwoButton.Checked ? Resources.Butler_First : Resources.Butler_Only;
         }
 
-        private void TextButton1TextChanged(object sender, EventArgs e)
+        private void TextButtonAnyTextChanged(object sender, EventArgs e)
         {
             StringHelpers.CleanupTextControl(sender as DevExpress.XtraEditors.TextEdit);
         }
@@ -503,7 +503,7 @@ namespace MelmeRo.Forms
             this.textButton1.Properties.MaxLength = 17;
             this.textButton1.Leave += new System.EventHandler(this.TextButtonAnyLeave);
             this.textButton1.Enter += new System.EventHandler(this.TextButton1Enter);
-            this.textButton1.TextChanged += new System.EventHandler(this.TextButton1TextChanged);
+            this.textButton1.TextChanged += new System.EventHandler(this.TextButtonAnyTextChanged);
             // 
             // labelMessage1
             // 
@@ -564,7 +564,7 @@ namespace MelmeRo.Forms
             this.textButton2.Properties.MaxLength = 17;
             this.textButton2.Leave += new System.EventHandler(this.TextButtonAnyLeave);
             this.textButton2.Enter += new System.EventHandler(this.TextButton2Enter);
-            this.textButton2.TextChanged += new System.EventHandler(this.TextButton1TextChanged);
+            this.textButton2.TextChanged += new System.EventHandler(this.TextButtonAnyTextChanged);
             // 
             // labelPager2
             // 

@@ -21,7 +21,7 @@ namespace MelmeRo.Forms
         private readonly DeviceConfiguration _oldTable;
         private readonly DeviceConfiguration _table;
         private readonly bool _editingExisting;
-        private string _currentCenterButtonText;
+        private string _centerButtonCaption;
         private ButtonMode _mode;
         #region Windows Form Designer generated code
 
@@ -738,7 +738,7 @@ namespace MelmeRo.Forms
             _editingExisting = editingExisting;
             this.config = config;
             InitializeComponent();
-            _currentCenterButtonText = labelButtonCenter.Text;
+            _centerButtonCaption = labelButtonCenter.Text;
         }
 
         internal EditProntoConfigurationForm(Configuration config)
@@ -800,9 +800,9 @@ namespace MelmeRo.Forms
             {
                 _mode = ButtonMode.SIX_BUTTON;
                 comboBoxMode.SelectedIndex = 1;
-                // _currentCenterButtonText keeps the designer caption. One-button mode replaces
+                // _centerButtonCaption keeps the designer caption. One-button mode replaces
                 // that caption, so it must be kept to restore it later.
-                labelButtonCenter.Text = _currentCenterButtonText;
+                labelButtonCenter.Text = _centerButtonCaption;
             }
             else
             {
@@ -933,18 +933,18 @@ namespace MelmeRo.Forms
 
         private bool Check()
         {
-            int val;
-            if (!int.TryParse(textManager.Text, System.Globalization.NumberStyles.Integer, CultureInfo.InvariantCulture, out val))
+            int manager;
+            if (!int.TryParse(textManager.Text, System.Globalization.NumberStyles.Integer, CultureInfo.InvariantCulture, out manager))
             {
                 return MessageHelper.ShowMessageError(this, Resources.InvalidManager);
             }
-            if (val == 0)
+            if (manager == 0)
             {
                 return MessageHelper.ShowMessageError(this, Resources.InvalidManager);
             }
 
             // verify if group page management is enabled
-            if (config.GroupPageEnable && (val < 100))
+            if (config.GroupPageEnable && (manager < 100))
             {
                 // the manager pager should be at least 100 in this case
                 return MessageHelper.ShowMessageError(this, Resources.InvalidManagerWhenGroupPageEnabled);
@@ -952,29 +952,29 @@ namespace MelmeRo.Forms
             #region Mode 6 Button where the intersting data is present for programming
             if (_mode == ButtonMode.SIX_BUTTON)
             {
-                if (!ParseReturn(this, textPager1, textButton1))
+                if (!CheckPagerAndMessage(this, textPager1, textButton1))
                 {
                     return false;
                 }
-                if (!ParseReturn(this, textPager2, textButton2))
+                if (!CheckPagerAndMessage(this, textPager2, textButton2))
                 {
                     return false;
                 }
-                if (!ParseReturn(this, textPager3, textButton3))
+                if (!CheckPagerAndMessage(this, textPager3, textButton3))
                 {
                     return false;
                 }
-                if (!ParseReturn(this, textPager4, textButton4))
+                if (!CheckPagerAndMessage(this, textPager4, textButton4))
                 {
                     return false;
                 }
-                if (!ParseReturn(this, textPager5, textButton5))
+                if (!CheckPagerAndMessage(this, textPager5, textButton5))
                 {
                     return false;
                 }
                 // The center box is checked last in six-button mode because buttons 1-5 come
                 // before it on screen, so the first error shown follows that order.
-                if (!ParseReturn(this, textPagerCenter, CenterButtonText))
+                if (!CheckPagerAndMessage(this, textPagerCenter, CenterButtonText))
                 {
                     return false;
                 }
@@ -984,7 +984,7 @@ namespace MelmeRo.Forms
             else
             {
                 // As in this case I do not use the buttons 1-5, I use pager and message of the center button
-                if (!ParseReturn(this, textPagerCenter, CenterButtonText))
+                if (!CheckPagerAndMessage(this, textPagerCenter, CenterButtonText))
                 {
                     return false;
                 }
@@ -1014,7 +1014,7 @@ namespace MelmeRo.Forms
             {
                 _mode = ButtonMode.SIX_BUTTON;
                 _table.ButtonsCount = 6;
-                labelButtonCenter.Text = _currentCenterButtonText;
+                labelButtonCenter.Text = _centerButtonCaption;
                 centerButtonPanel.Visible = true;
                 button1Panel.Visible = true;
                 button2Panel.Visible = true;
@@ -1104,27 +1104,27 @@ namespace MelmeRo.Forms
             }
         }
 
-        private static string CalculateMaxLength(string initVal, DevExpress.XtraEditors.TextEdit editForm, string alertMode, int tableNoSize)
+        private static string CalculateMaxLength(string currentText, DevExpress.XtraEditors.TextEdit messageEdit, string alertMode, int deviceNameLength)
         {
-            string result = initVal;
+            string result = currentText;
             int alertCodeLength = StringHelpers.FormatAlertMode(alertMode).Length;
             // Worked example: the message, the formatted alert code and the profile name must fit
             // in 41 characters together. A 3-character alert code and a 5-character name leave 41
             // - (3 + 5) = 33 characters. This limit overrides the designer MaxLength of 17 on each
             // message box.
-            int maxLength = 41 - (alertCodeLength + tableNoSize);
+            int maxLength = 41 - (alertCodeLength + deviceNameLength);
             // Text that is already too long is cut down here, because raising or lowering
             // MaxLength never trims text the box already holds.
-            if (editForm.Text.Length > maxLength)
+            if (messageEdit.Text.Length > maxLength)
             {
-                result = editForm.Text.Substring(0, maxLength);
+                result = messageEdit.Text.Substring(0, maxLength);
                 // Assigning Text raises TextChanged, so the message is cleaned up again after it
                 // is cut.
-                editForm.Text = result;
+                messageEdit.Text = result;
             }
             // maxLength is not clamped here. A name and alert code longer than 41 characters
             // together would make it negative, and Substring would then throw.
-            editForm.Properties.MaxLength = maxLength;
+            messageEdit.Properties.MaxLength = maxLength;
             return result;
         }
 
@@ -1185,13 +1185,13 @@ namespace MelmeRo.Forms
         /// <summary>
         /// Returns false on the first invalid field, after showing its message.
         /// </summary>
-        internal static bool ParseReturn(IWin32Window owner, System.Windows.Forms.Control textPager, System.Windows.Forms.Control textButton)
+        internal static bool CheckPagerAndMessage(IWin32Window owner, System.Windows.Forms.Control textPager, System.Windows.Forms.Control textButton)
         {
-            int val;
+            int pager;
             // A pager of 0 or a value that is not a number gets the same error. Negative numbers
             // parse and are accepted here.
-            if (!int.TryParse(textPager.Text, System.Globalization.NumberStyles.Integer, CultureInfo.InvariantCulture, out val)
-                || (val == 0))
+            if (!int.TryParse(textPager.Text, System.Globalization.NumberStyles.Integer, CultureInfo.InvariantCulture, out pager)
+                || (pager == 0))
             {
                 return MessageHelper.ShowMessageError(owner, Resources.InvalidPager);
             }

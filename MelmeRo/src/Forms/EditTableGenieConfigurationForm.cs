@@ -76,16 +76,16 @@ namespace MelmeRo.Forms
         }
 
         /// <summary>
-        /// If re is false, the form edits a copy of newTable and keeps the original in oldTable
-        /// until save. Only then is Delete shown. If re is true, newTable is edited directly and no
+        /// If readingDevice is false, the form edits a copy of newTable and keeps the original in oldTable
+        /// until save. Only then is Delete shown. If readingDevice is true, newTable is edited directly and no
         /// original is kept.
         /// </summary>
-        internal EditTableGenieConfigurationForm(Configuration config, DeviceConfiguration newTable, bool re, bool editingExisting)
+        internal EditTableGenieConfigurationForm(Configuration config, DeviceConfiguration newTable, bool readingDevice, bool editingExisting)
         {
             this.editingExisting = editingExisting;
             this.config = config;
             this.InitializeComponent();
-            if (!re)
+            if (!readingDevice)
             {
                 this.oldTable = newTable;
                 this.table = new DeviceConfiguration(newTable);
@@ -135,13 +135,13 @@ namespace MelmeRo.Forms
 
             if(deviceIndex >= 0)
             {
-                DialogResult sv = MessageBox.Show(this,
+                DialogResult answer = MessageBox.Show(this,
                                                 string.Format(CultureInfo.InvariantCulture, Resources.OverwriteTableTitle, table.DeviceName),
                                                 Resources.ConfirmTitle,
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Question,
                                                 MessageBoxDefaultButton.Button2);
-                if (sv == DialogResult.Yes)
+                if (answer == DialogResult.Yes)
                 {
                     // With editingExisting the clashing entry is removed. Otherwise it is replaced
                     // in place by table, and the Add further down is skipped through
@@ -222,13 +222,13 @@ namespace MelmeRo.Forms
 
             if (deviceIndex >= 0)
             {
-                DialogResult sv = MessageBox.Show(this,
+                DialogResult answer = MessageBox.Show(this,
                                                 string.Format(CultureInfo.InvariantCulture, Resources.OverwriteTableTitle, table.DeviceName),
                                                 Resources.ConfirmTitle,
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Question,
                                                 MessageBoxDefaultButton.Button2);
-                if (sv == DialogResult.Yes)
+                if (answer == DialogResult.Yes)
                 {
                     this.config.Tables[deviceIndex] = this.table;
                     deviceOverwritten = true;
@@ -288,8 +288,8 @@ namespace MelmeRo.Forms
                 return this.ShowMessageError(Resources.InvalidManagerWhenGroupPageEnabled);
             }
             int pager;
-            bool right = int.TryParse(this.textPager1.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pager);
-            if ((right && pager == 0) || !right)
+            bool parsed = int.TryParse(this.textPager1.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pager);
+            if ((parsed && pager == 0) || !parsed)
             {
                 return this.ShowMessageError(Resources.InvalidPager);
             }
@@ -303,7 +303,7 @@ namespace MelmeRo.Forms
             {
                 return true;
             }
-            if (!this.ParseReturn(this.textPager3, this.textButton3))
+            if (!this.CheckPagerAndMessage(this.textPager3, this.textButton3))
             {
                 return false;
             }
@@ -311,7 +311,7 @@ namespace MelmeRo.Forms
             {
                 return true;
             }
-            return (this.ParseReturn(this.textPager2, this.textButton2));
+            return (this.CheckPagerAndMessage(this.textPager2, this.textButton2));
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace MelmeRo.Forms
             this.pictureBox1.Image = this.mode == 1 ? Resources.TableGenie_All : Resources.TableGenie_Left;
         }
 
-        private void TextButton1TextChanged(object sender, EventArgs e)
+        private void TextButtonAnyTextChanged(object sender, EventArgs e)
         {
             StringHelpers.CleanupTextControl(sender as DevExpress.XtraEditors.TextEdit);
         }
@@ -435,30 +435,30 @@ namespace MelmeRo.Forms
         }
 
 
-        internal static string CalculateMaxLength(string initVal, DevExpress.XtraEditors.TextEdit editForm, string alertMode, int tableNoSize)
+        internal static string CalculateMaxLength(string currentText, DevExpress.XtraEditors.TextEdit messageEdit, string alertMode, int deviceNameLength)
         {
-            string result = initVal;
+            string result = currentText;
             int alertModeLength = StringHelpers.FormatAlertMode(alertMode).Length;
             // Message limit shrinks by the formatted alert mode and the table name length.
             // Example: formatted mode of 4 characters and table name "T12" (3) gives 37 - 4 - 3 =
             // 30.
-            int maxLength = 37 - alertModeLength - tableNoSize;
+            int maxLength = 37 - alertModeLength - deviceNameLength;
             // Text that no longer fits is cut and written back, so the control and the returned
             // value agree. The caller stores the returned value into the bound property.
-            if (editForm.Text.Length > maxLength)
+            if (messageEdit.Text.Length > maxLength)
             {
-                result = editForm.Text.Substring(0, maxLength);
-                editForm.Text = result;
+                result = messageEdit.Text.Substring(0, maxLength);
+                messageEdit.Text = result;
             }
             // MaxLength is set after the trim so further typing stays within the new limit.
-            editForm.Properties.MaxLength = maxLength;
+            messageEdit.Properties.MaxLength = maxLength;
             return result;
         }
-        private bool ParseReturn(Control textPager, Control textButton)
+        private bool CheckPagerAndMessage(Control textPager, Control textButton)
         {
             int pager;
-            bool right = int.TryParse(textPager.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pager);
-            if ((right && pager == 0) || !right)
+            bool parsed = int.TryParse(textPager.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out pager);
+            if ((parsed && pager == 0) || !parsed)
             {
                 return this.ShowMessageError(Resources.InvalidPager);
             }
@@ -652,7 +652,7 @@ namespace MelmeRo.Forms
             this.textButton1.Properties.MaxLength = 17;
             this.textButton1.Leave += new System.EventHandler(this.TextButtonAnyLeave);
             this.textButton1.Enter += new System.EventHandler(this.TextButton1Enter);
-            this.textButton1.TextChanged += new System.EventHandler(this.TextButton1TextChanged);
+            this.textButton1.TextChanged += new System.EventHandler(this.TextButtonAnyTextChanged);
             // 
             // labelMessage1
             // 
@@ -710,7 +710,7 @@ namespace MelmeRo.Forms
             this.textButton2.Properties.MaxLength = 17;
             this.textButton2.Leave += new System.EventHandler(this.TextButtonAnyLeave);
             this.textButton2.Enter += new System.EventHandler(this.TextButton2Enter);
-            this.textButton2.TextChanged += new System.EventHandler(this.TextButton1TextChanged);
+            this.textButton2.TextChanged += new System.EventHandler(this.TextButtonAnyTextChanged);
             // 
             // labelPager2
             // 
@@ -776,7 +776,7 @@ namespace MelmeRo.Forms
             this.textButton3.Properties.MaxLength = 17;
             this.textButton3.Leave += new System.EventHandler(this.TextButtonAnyLeave);
             this.textButton3.Enter += new System.EventHandler(this.TextButton3Enter);
-            this.textButton3.TextChanged += new System.EventHandler(this.TextButton1TextChanged);
+            this.textButton3.TextChanged += new System.EventHandler(this.TextButtonAnyTextChanged);
             // 
             // labelPager3
             // 

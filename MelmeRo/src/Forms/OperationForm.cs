@@ -75,11 +75,11 @@ namespace MelmeRo.Forms
             // Callers may set ProgramingPager after construction, before the operation starts.
             this.ProgramingPager = false;
         }
-        internal OperationForm(Configuration config, DeviceConfiguration tabConfig, bool Is)
+        internal OperationForm(Configuration config, DeviceConfiguration deviceConfig, bool programming)
            : this()
         {
             this.Config = config;
-            this.DeviceConfig = tabConfig;
+            this.DeviceConfig = deviceConfig;
             this.Text = MelmeRo.Properties.Resources.ProgrammingForm_ProgrammingMode;
 
             this._DeviceReadWizard.Visible = false;
@@ -338,7 +338,7 @@ namespace MelmeRo.Forms
                     // CancelAcknowledge on the shared Config is overridden with the wizard value
                     // only when no DeviceConfig was passed in. The saved value is put back after
                     // programming, whether it succeeds or fails.
-                    bool tmpCancelAcknowledge = Config.CancelAcknowledge;
+                    bool savedCancelAcknowledge = Config.CancelAcknowledge;
                     if (this.DeviceConfig == null)
                     {
                         Config.CancelAcknowledge = this._DeviceProgramWizard.RequiredPageCancel;
@@ -349,21 +349,21 @@ namespace MelmeRo.Forms
                     }
                     finally
                     {
-                        Config.CancelAcknowledge = tmpCancelAcknowledge;
+                        Config.CancelAcknowledge = savedCancelAcknowledge;
                     }
                 }
                 UpdateStatusFromThread(OperationType.Program, OperationStatus.Success);
             }
-            catch (TooLongMessageException TLException)
+            catch (TooLongMessageException tooLongException)
             {
                 UpdateStatusFromThread(OperationType.Program,OperationStatus.Failure);
-                LsiLogger.ErrorException("Erorr during programming.", TLException);
+                LsiLogger.ErrorException("Erorr during programming.", tooLongException);
                 ShowMessageFromThread(MelmeRo.Properties.Resources.TooLongMessage, MessageBoxIcon.Error);
            }
-            catch (TimeoutException TiMException)
+            catch (TimeoutException timeoutException)
             {
                 UpdateStatusFromThread(OperationType.Program, OperationStatus.Failure);
-                LsiLogger.ErrorException("Erorr during programming.", TiMException);
+                LsiLogger.ErrorException("Erorr during programming.", timeoutException);
                 ShowMessageFromThread(MelmeRo.Properties.Resources.TimeoutMessage, MessageBoxIcon.Error);
            }
            catch (Exception ex)
