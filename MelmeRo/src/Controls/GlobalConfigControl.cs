@@ -179,7 +179,7 @@ namespace MelmeRo.Controls
 			RepageSettingsContainer.Enabled = _Repage.Checked;
 		}
 
-		private void TextBox1Leave(object sender, EventArgs e)
+		private void LowBatteryPagerNoLeave(object sender, EventArgs e)
 		{
 			int lowBatteryPageNumber;
 			// Runs when focus leaves the low-battery pager box. With alerts on and group paging
@@ -227,9 +227,8 @@ namespace MelmeRo.Controls
 		private void DeviceProgrammingButton_Click(object sender, EventArgs e)
 		{
 			// The dialog gets the configuration from the helper, not the one bound here.
-			var config = ConfigurationHelper.GetConfig();
 			using (
-				var dialog = new OperationForm(config, null, true)
+				var dialog = new OperationForm(ConfigurationHelper.GetConfig(), null, true)
 				             	{
 				             		StartPosition = FormStartPosition.CenterParent
 				             	})
@@ -587,7 +586,7 @@ namespace MelmeRo.Controls
 			this.LowBatteryPagerNo.Properties.Mask.IgnoreMaskBlank = ((bool)(resources.GetObject("LowBatteryPagerNo.Properties.Mask.IgnoreMaskBlank")));
 			this.LowBatteryPagerNo.Properties.Mask.SaveLiteral = ((bool)(resources.GetObject("LowBatteryPagerNo.Properties.Mask.SaveLiteral")));
 			this.LowBatteryPagerNo.Properties.Mask.ShowPlaceHolders = ((bool)(resources.GetObject("LowBatteryPagerNo.Properties.Mask.ShowPlaceHolders")));
-			this.LowBatteryPagerNo.Leave += new System.EventHandler(this.TextBox1Leave);
+			this.LowBatteryPagerNo.Leave += new System.EventHandler(this.LowBatteryPagerNoLeave);
 			// 
 			// LowBatteryPagerNoLabel
 			// 

@@ -101,24 +101,24 @@ namespace MelmeRo.Controls
 			
 			for (int i = 0; i < ArraySize; i++)
 			{
-				_groupNames[i].TextChanged += delegate(object s, EventArgs ex)
+				_groupNames[i].TextChanged += delegate(object s, EventArgs e)
 					{
 						StringHelpers.CleanupTextControl(s as TextEdit);
 					};
 				// Validation runs on every keystroke and again on Leave. On an out-of-range value
 				// it moves focus back to the editor.
-				_groupNumbers[i].TextChanged += delegate(object s, EventArgs ex) {
-                                                            CheckEdit(s as TextEdit); };
-				_groupNumbers[i].Leave += delegate(object s, EventArgs ex) {
-															CheckEdit(s as TextEdit); };
+				_groupNumbers[i].TextChanged += delegate(object s, EventArgs e) {
+                                                            CheckGroupNumberEditor(s as TextEdit); };
+				_groupNumbers[i].Leave += delegate(object s, EventArgs e) {
+															CheckGroupNumberEditor(s as TextEdit); };
 			}
             // Each checkbox toggles only its own group's labels and editors. The index passed must
             // match the checkbox's position in _checkGroupsArray.
-            checkGroup1.CheckedChanged += delegate(object s, EventArgs ex) { SetupGroupControls(checkGroup1, 0); };
-            checkGroup2.CheckedChanged += delegate(object s, EventArgs ex) { SetupGroupControls(checkGroup2, 1); };
-            checkGroup3.CheckedChanged += delegate(object s, EventArgs ex) { SetupGroupControls(checkGroup3, 2); };
-            checkGroup4.CheckedChanged += delegate(object s, EventArgs ex) { SetupGroupControls(checkGroup4, 3); };
-            checkGroup5.CheckedChanged += delegate(object s, EventArgs ex) { SetupGroupControls(checkGroup5, 4); };
+            checkGroup1.CheckedChanged += delegate(object s, EventArgs e) { SetupGroupControls(checkGroup1, 0); };
+            checkGroup2.CheckedChanged += delegate(object s, EventArgs e) { SetupGroupControls(checkGroup2, 1); };
+            checkGroup3.CheckedChanged += delegate(object s, EventArgs e) { SetupGroupControls(checkGroup3, 2); };
+            checkGroup4.CheckedChanged += delegate(object s, EventArgs e) { SetupGroupControls(checkGroup4, 3); };
+            checkGroup5.CheckedChanged += delegate(object s, EventArgs e) { SetupGroupControls(checkGroup5, 4); };
 
 			#endregion
 
@@ -146,12 +146,12 @@ namespace MelmeRo.Controls
 		private bool CheckAllPagerNumber()
 		{
 			var result = true;
-			int o;
-			if (int.TryParse(allPager.Text, out o))
+			int allPagerNumber;
+			if (int.TryParse(allPager.Text, out allPagerNumber))
 			{
 				#region Validator.
 				//--- Si es un grupo de paginacion controlo que haya el numero minimo para activar ---
-				if (_localConfig.GroupPageEnable && o < 100)
+				if (_localConfig.GroupPageEnable && allPagerNumber < 100)
 				{
 					allPager.ErrorText = Resources.InvalidPagerAll;
 					result = false;
@@ -165,15 +165,15 @@ namespace MelmeRo.Controls
 			return result;
 		}
 
-		private void CheckEdit(BaseEdit editor)
+		private void CheckGroupNumberEditor(BaseEdit editor)
 		{
-			int o;
-            if (int.TryParse(editor.Text, out o))
+			int groupNumber;
+            if (int.TryParse(editor.Text, out groupNumber))
             {
                 #region Validator.
                 // Group numbers are accepted only from 0 to 98. Text that does not parse skips the
                 // range check and goes straight to the duplicate check.
-                if (o < 0 || o > 98)
+                if (groupNumber < 0 || groupNumber > 98)
                 {
                     editor.ErrorText = Resources.InvalidPageGroupNumber;
                     editor.Focus();
@@ -242,12 +242,12 @@ namespace MelmeRo.Controls
 
 		private bool CheckPagerNumber()
         {
-            int i;
-            if (int.TryParse(pageNumber.Text, out i))
+            int pagerNumber;
+            if (int.TryParse(pageNumber.Text, out pagerNumber))
             {
                 #region Validator.
                 //--- Si es un grupo de paginacion controlo que haya el numero minimo para activar ---
-                if (_localConfig.GroupPageEnable && i < 100)
+                if (_localConfig.GroupPageEnable && pagerNumber < 100)
                 {
                     pageNumber.ErrorText = Resources.InvalidPagerNoPP;
                     return false;
@@ -276,10 +276,10 @@ namespace MelmeRo.Controls
                 if (_checkGroupsArray[i].Checked)
 				{
 					TextEdit target = _groupNumbers[i];
-					int o;
-                    if (int.TryParse(target.Text, out o))
+					int groupNumber;
+                    if (int.TryParse(target.Text, out groupNumber))
 					{
-						if (o < 0 || o > 98)
+						if (groupNumber < 0 || groupNumber > 98)
 						{
 							Show(string.Format(Resources.InvalidPageGroupNumber, target.Text));
 							target.Focus();

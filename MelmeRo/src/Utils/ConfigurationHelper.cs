@@ -86,7 +86,7 @@ namespace MelmeRo.Utils
             CryptoStream cryptoStream = null;
             try
             {
-                var serialization = new XmlSerializer(typeof(Configuration));
+                var serializer = new XmlSerializer(typeof(Configuration));
                 if (File.Exists(path))
                 {
                     stream = new FileStream(path, FileMode.Open, FileAccess.Read);
@@ -94,7 +94,7 @@ namespace MelmeRo.Utils
                     var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                     using (var reader = XmlReader.Create(cryptoStream, settings))
                     {
-                        config = serialization.Deserialize(reader) as Configuration;
+                        config = serializer.Deserialize(reader) as Configuration;
                     }
                     return config;
                 }
@@ -139,10 +139,10 @@ namespace MelmeRo.Utils
             CryptoStream cryptoStream = null;
             try
             {
-                var serialization = new XmlSerializer(typeof(Configuration));
+                var serializer = new XmlSerializer(typeof(Configuration));
                 stream = new FileStream(path, FileMode.Create, FileAccess.Write);
                 cryptoStream = new CryptoStream(stream, ConfigurationHelper.Cryptor.Encryptor, CryptoStreamMode.Write);
-                serialization.Serialize(cryptoStream, configuration);
+                serializer.Serialize(cryptoStream, configuration);
             }
             catch (Exception exc)
             {

@@ -60,11 +60,11 @@ namespace MelmeRo.Utils
 
 
 
-        public static void ApplyLanguageForAllControlsInGroup(Control rootControl, Type resouceType, Control excludeControl)
+        public static void ApplyLanguageForAllControlsInGroup(Control rootControl, Type resourceType, Control excludeControl)
 
         {
 
-            ComponentResourceManager manager = new ComponentResourceManager(resouceType);
+            ComponentResourceManager manager = new ComponentResourceManager(resourceType);
 
 
 
